@@ -1,0 +1,235 @@
+namespace SDKInterfaceLibrary.Entities
+{
+    #region Entities
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderMemberPointerType")]
+    [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
+    [global::System.Serializable()]
+    public class tblSDKHeaderMemberPointerType : global::System.Data.Objects.DataClasses.EntityObject
+    {
+        #region Factory Method
+    
+        /// <summary>
+        /// Create a new tblSDKHeaderMemberPointerType object.
+        /// </summary>
+        /// <param name="memberPointerTypeId">Initial value of the MemberPointerTypeId property.</param>
+        /// <param name="headerFileId">Initial value of the HeaderFileId property.</param>
+        public static tblSDKHeaderMemberPointerType CreatetblSDKHeaderMemberPointerType(global::System.Guid memberPointerTypeId, global::System.Guid headerFileId)
+        {
+            tblSDKHeaderMemberPointerType tblSDKHeaderMemberPointerType = new tblSDKHeaderMemberPointerType();
+            tblSDKHeaderMemberPointerType.MemberPointerTypeId = memberPointerTypeId;
+            tblSDKHeaderMemberPointerType.HeaderFileId = headerFileId;
+            return tblSDKHeaderMemberPointerType;
+        }
+        #endregion
+
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid MemberPointerTypeId
+        {
+            get
+            {
+                return _MemberPointerTypeId;
+            }
+            set
+            {
+                if (_MemberPointerTypeId != value)
+                {
+                    ReportPropertyChanging("MemberPointerTypeId");
+                    _MemberPointerTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("MemberPointerTypeId");
+                }
+            }
+        }
+        private global::System.Guid _MemberPointerTypeId;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Guid HeaderFileId
+        {
+            get
+            {
+                return _HeaderFileId;
+            }
+            set
+            {
+                ReportPropertyChanging("HeaderFileId");
+                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("HeaderFileId");
+            }
+        }
+        private global::System.Guid _HeaderFileId;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Guid> TypeId
+        {
+            get
+            {
+                return _TypeId;
+            }
+            set
+            {
+                ReportPropertyChanging("TypeId");
+                _TypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("TypeId");
+            }
+        }
+        private global::System.Nullable<global::System.Guid> _TypeId;
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Nullable<global::System.Guid> PointeeQualifiedTypeId
+        {
+            get
+            {
+                return _PointeeQualifiedTypeId;
+            }
+            set
+            {
+                ReportPropertyChanging("PointeeQualifiedTypeId");
+                _PointeeQualifiedTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                ReportPropertyChanged("PointeeQualifiedTypeId");
+            }
+        }
+        private global::System.Nullable<global::System.Guid> _PointeeQualifiedTypeId;
+
+        #endregion
+
+        #region Navigation Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderMemberPointerType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        public tblSDKHeaderFile tblSDKHeaderFile
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+            }
+            set
+            {
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                }
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderMemberPointerType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType")]
+        public tblSDKHeaderQualifiedType tblSDKHeaderQualifiedType
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType").Value;
+            }
+            set
+            {
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderQualifiedType> tblSDKHeaderQualifiedTypeReference
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType", value);
+                }
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        [global::System.Xml.Serialization.SoapIgnoreAttribute()]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderMemberPointerType_tblSDKHeaderType_Type", "tblSDKHeaderType")]
+        public tblSDKHeaderType tblSDKHeaderType
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderType_Type", "tblSDKHeaderType").Value;
+            }
+            set
+            {
+                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderType_Type", "tblSDKHeaderType").Value = value;
+            }
+        }
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderType> tblSDKHeaderTypeReference
+        {
+            get
+            {
+                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderType_Type", "tblSDKHeaderType");
+            }
+            set
+            {
+                if ((value != null))
+                {
+                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderType_Type", "tblSDKHeaderType", value);
+                }
+            }
+        }
+
+        #endregion
+
+    }
+
+    #endregion
+    
+}
