@@ -2,7 +2,7 @@ namespace Edm_EntityMappingGeneratedViews
 {
     using System;
     
-    public sealed partial class ViewsForBaseEntitySets2E022C94ABDFB2664490A191368559063EDCCF6FFD9F658A002958972ADE0056 : System.Data.Mapping.EntityViewContainer
+    public sealed partial class ViewsForBaseEntitySets2E022C94ABDFB2664490A191368559063EDCCF6FFD9F658A002958972ADE0056 : System.Data.Entity.Core.Mapping.EntityViewContainer
     {
         private System.Collections.Generic.KeyValuePair<string, string> GetView16()
         {

@@ -3,7 +3,7 @@
 namespace Edm_EntityMappingGeneratedViews
 {
     using System.Collections.Generic;
-    using System.Data.Mapping;
+    using System.Data.Entity.Core.Mapping;
     using System.Text;
 
     /// <summary>

@@ -1,7 +1,7 @@
 namespace Edm_EntityMappingGeneratedViews
 {
     using System;
-    using System.Data.Mapping;
+    using System.Data.Entity.Core.Mapping;
     using System.Collections.Generic;
     
     /// <summary>

@@ -1,7 +1,7 @@
 namespace SDKInterfaceLibrary.Entities
 {
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     
     public class SdkInterfaceLibraryEntities : ObjectContext
     {
@@ -124,7 +124,7 @@ namespace SDKInterfaceLibrary.Entities
             this.ContextOptions.LazyLoadingEnabled = true;
         }
     
-        public SdkInterfaceLibraryEntities(System.Data.EntityClient.EntityConnection connection)
+        public SdkInterfaceLibraryEntities(System.Data.Entity.Core.EntityClient.EntityConnection connection)
             : base(connection, "SdkInterfaceLibraryEntities")
         {
             this.ContextOptions.LazyLoadingEnabled = true;

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -44,7 +44,7 @@ namespace SDKInterfaceLibrary.Entities
                 if (_FunctionId != value)
                 {
                     ReportPropertyChanging("FunctionId");
-                    _FunctionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _FunctionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("FunctionId");
                 }
             }
@@ -62,7 +62,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
             }
         }
@@ -79,7 +79,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("DeclarationId");
-                _DeclarationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DeclarationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DeclarationId");
             }
         }
@@ -96,7 +96,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("CommentId");
-                _CommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CommentId");
             }
         }
@@ -113,7 +113,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("InstantiatedFromFunctionId");
-                _InstantiatedFromFunctionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InstantiatedFromFunctionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InstantiatedFromFunctionId");
             }
         }
@@ -130,7 +130,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("ReturnTypeQualifiedTypeId");
-                _ReturnTypeQualifiedTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ReturnTypeQualifiedTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ReturnTypeQualifiedTypeId");
             }
         }
@@ -147,7 +147,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("FunctionName");
-                _FunctionName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _FunctionName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("FunctionName");
             }
         }
@@ -164,7 +164,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("Access");
-                _Access = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Access = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Access");
             }
         }
@@ -181,7 +181,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("CallingConvention");
-                _CallingConvention = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _CallingConvention = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("CallingConvention");
             }
         }
@@ -198,7 +198,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("HasThisReturn");
-                _HasThisReturn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasThisReturn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasThisReturn");
             }
         }
@@ -215,7 +215,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("IsDeleted");
-                _IsDeleted = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDeleted = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDeleted");
             }
         }
@@ -232,7 +232,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("IsInline");
-                _IsInline = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsInline = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsInline");
             }
         }
@@ -249,7 +249,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("IsPure");
-                _IsPure = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsPure = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsPure");
             }
         }
@@ -266,7 +266,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("IsReturnIndirect");
-                _IsReturnIndirect = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsReturnIndirect = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsReturnIndirect");
             }
         }
@@ -283,7 +283,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("IsVariadic");
-                _IsVariadic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsVariadic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsVariadic");
             }
         }
@@ -300,7 +300,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("OperatorKind");
-                _OperatorKind = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _OperatorKind = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("OperatorKind");
             }
         }
@@ -317,7 +317,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("Mangled");
-                _Mangled = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Mangled = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Mangled");
             }
         }
@@ -334,7 +334,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("Signature");
-                _Signature = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Signature = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Signature");
             }
         }
@@ -351,7 +351,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("DebugText");
-                _DebugText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DebugText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DebugText");
             }
         }

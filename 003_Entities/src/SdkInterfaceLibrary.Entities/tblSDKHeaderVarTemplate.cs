@@ -8,9 +8,9 @@ namespace SDKInterfaceLibrary.Entities
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable]
-    [global::System.Data.Objects.DataClasses.EdmEntityType(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderVarTemplate")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityType(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderVarTemplate")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class tblSDKHeaderVarTemplate : global::System.Data.Objects.DataClasses.EntityObject
+    public class tblSDKHeaderVarTemplate : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +36,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid VarTemplateId
         {
@@ -49,7 +49,7 @@ namespace SDKInterfaceLibrary.Entities
                 if (_VarTemplateId != value)
                 {
                     ReportPropertyChanging("VarTemplateId");
-                    _VarTemplateId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _VarTemplateId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("VarTemplateId");
                 }
             }
@@ -62,7 +62,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -73,7 +73,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
             }
         }
@@ -82,7 +82,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> TemplateId
         {
@@ -93,7 +93,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("TemplateId");
-                _TemplateId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TemplateId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TemplateId");
             }
         }
@@ -105,7 +105,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long LocationIdentifier
         {
@@ -116,7 +116,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 ReportPropertyChanging("LocationIdentifier");
-                _LocationIdentifier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationIdentifier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationIdentifier");
             }
         }
@@ -131,16 +131,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVarTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVarTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         public SDKInterfaceLibrary.Entities.tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -148,17 +148,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -169,16 +169,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate")]
         public SDKInterfaceLibrary.Entities.tblSDKHeaderTemplate tblSDKHeaderTemplate
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value = value;
             }
         }
         /// <summary>
@@ -186,17 +186,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderTemplate> tblSDKHeaderTemplateReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderTemplate> tblSDKHeaderTemplateReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate", value);
                 }
             }
         }
@@ -207,18 +207,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVarTemplatePartialSpecialization_tblSDKHeaderVarTemplate_OwningVarTemplate", "tblSDKHeaderVarTemplatePartialSpecialization")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplatePartialSpecialization> tblSDKHeaderVarTemplatePartialSpecializations
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVarTemplatePartialSpecialization_tblSDKHeaderVarTemplate_OwningVarTemplate", "tblSDKHeaderVarTemplatePartialSpecialization")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplatePartialSpecialization> tblSDKHeaderVarTemplatePartialSpecializations
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplatePartialSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplatePartialSpecialization_tblSDKHeaderVarTemplate_OwningVarTemplate", "tblSDKHeaderVarTemplatePartialSpecialization");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplatePartialSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplatePartialSpecialization_tblSDKHeaderVarTemplate_OwningVarTemplate", "tblSDKHeaderVarTemplatePartialSpecialization");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplatePartialSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplatePartialSpecialization_tblSDKHeaderVarTemplate_OwningVarTemplate", "tblSDKHeaderVarTemplatePartialSpecialization", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplatePartialSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplatePartialSpecialization_tblSDKHeaderVarTemplate_OwningVarTemplate", "tblSDKHeaderVarTemplatePartialSpecialization", value);
                 }
             }
         }
@@ -229,18 +229,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVarTemplateSpecialization_tblSDKHeaderVarTemplate_TemplateDeclVarTemplate", "tblSDKHeaderVarTemplateSpecialization")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplateSpecialization> tblSDKHeaderVarTemplateSpecializations
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVarTemplateSpecialization_tblSDKHeaderVarTemplate_TemplateDeclVarTemplate", "tblSDKHeaderVarTemplateSpecialization")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplateSpecialization> tblSDKHeaderVarTemplateSpecializations
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplateSpecialization_tblSDKHeaderVarTemplate_TemplateDeclVarTemplate", "tblSDKHeaderVarTemplateSpecialization");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplateSpecialization_tblSDKHeaderVarTemplate_TemplateDeclVarTemplate", "tblSDKHeaderVarTemplateSpecialization");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplateSpecialization_tblSDKHeaderVarTemplate_TemplateDeclVarTemplate", "tblSDKHeaderVarTemplateSpecialization", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplateSpecialization_tblSDKHeaderVarTemplate_TemplateDeclVarTemplate", "tblSDKHeaderVarTemplateSpecialization", value);
                 }
             }
         }

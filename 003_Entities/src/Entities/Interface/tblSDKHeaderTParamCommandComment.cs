@@ -1,9 +1,9 @@
 namespace SDKInterfaceLibrary.Entities
 {
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderTParamCommandComment")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderTParamCommandComment")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class tblSDKHeaderTParamCommandComment : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderTParamCommandComment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// 創建新的 tblSDKHeaderTParamCommandComment 物件。
@@ -18,7 +18,7 @@ namespace SDKInterfaceLibrary.Entities
             return tblSDKHeaderTParamCommandComment;
         }
         #region 基本屬性
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid TParamCommandCommentId
         {
@@ -32,7 +32,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnTParamCommandCommentIdChanging(value);
                     ReportPropertyChanging("TParamCommandCommentId");
-                    _TParamCommandCommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TParamCommandCommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TParamCommandCommentId");
                     OnTParamCommandCommentIdChanged();
                 }
@@ -42,7 +42,7 @@ namespace SDKInterfaceLibrary.Entities
         partial void OnTParamCommandCommentIdChanging(global::System.Guid value);
         partial void OnTParamCommandCommentIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -54,7 +54,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -63,7 +63,7 @@ namespace SDKInterfaceLibrary.Entities
         partial void OnHeaderFileIdChanging(global::System.Guid value);
         partial void OnHeaderFileIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> BlockCommandCommentId
         {
@@ -75,7 +75,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnBlockCommandCommentIdChanging(value);
                 ReportPropertyChanging("BlockCommandCommentId");
-                _BlockCommandCommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BlockCommandCommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BlockCommandCommentId");
                 OnBlockCommandCommentIdChanged();
             }
@@ -91,35 +91,35 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandComment_B" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandComment_B" +
             "lockCommandComment", "tblSDKHeaderBlockCommandComment")]
         public tblSDKHeaderBlockCommandComment tblSDKHeaderBlockCommandComment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandC" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandC" +
                         "omment_BlockCommandComment", "tblSDKHeaderBlockCommandComment").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandC" +
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandC" +
                         "omment_BlockCommandComment", "tblSDKHeaderBlockCommandComment").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderBlockCommandComment> tblSDKHeaderBlockCommandCommentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderBlockCommandComment> tblSDKHeaderBlockCommandCommentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandC" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandC" +
                         "omment_BlockCommandComment", "tblSDKHeaderBlockCommandComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandC" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandC" +
                             "omment_BlockCommandComment", "tblSDKHeaderBlockCommandComment", value);
                 }
             }
@@ -127,31 +127,31 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }

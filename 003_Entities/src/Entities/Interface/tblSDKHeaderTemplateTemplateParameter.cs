@@ -1,9 +1,9 @@
 namespace SDKInterfaceLibrary.Entities
 {
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderTemplateTemplateParameter")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderTemplateTemplateParameter")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class tblSDKHeaderTemplateTemplateParameter : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderTemplateTemplateParameter : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// 創建新的 tblSDKHeaderTemplateTemplateParameter 物件。
@@ -26,7 +26,7 @@ namespace SDKInterfaceLibrary.Entities
             return tblSDKHeaderTemplateTemplateParameter;
         }
         #region 基本屬性
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid TemplateTemplateParameterId
         {
@@ -40,7 +40,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnTemplateTemplateParameterIdChanging(value);
                     ReportPropertyChanging("TemplateTemplateParameterId");
-                    _TemplateTemplateParameterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TemplateTemplateParameterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TemplateTemplateParameterId");
                     OnTemplateTemplateParameterIdChanged();
                 }
@@ -50,7 +50,7 @@ namespace SDKInterfaceLibrary.Entities
         partial void OnTemplateTemplateParameterIdChanging(global::System.Guid value);
         partial void OnTemplateTemplateParameterIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -62,7 +62,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -71,7 +71,7 @@ namespace SDKInterfaceLibrary.Entities
         partial void OnHeaderFileIdChanging(global::System.Guid value);
         partial void OnHeaderFileIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> TemplateId
         {
@@ -83,7 +83,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnTemplateIdChanging(value);
                 ReportPropertyChanging("TemplateId");
-                _TemplateId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TemplateId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TemplateId");
                 OnTemplateIdChanged();
             }
@@ -92,7 +92,7 @@ namespace SDKInterfaceLibrary.Entities
         partial void OnTemplateIdChanging(global::System.Nullable<global::System.Guid> value);
         partial void OnTemplateIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long LocationIdentifier
         {
@@ -104,7 +104,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLocationIdentifierChanging(value);
                 ReportPropertyChanging("LocationIdentifier");
-                _LocationIdentifier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationIdentifier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationIdentifier");
                 OnLocationIdentifierChanged();
             }
@@ -113,7 +113,7 @@ namespace SDKInterfaceLibrary.Entities
         partial void OnLocationIdentifierChanging(long value);
         partial void OnLocationIdentifierChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsExpandedParameterPack
         {
@@ -125,7 +125,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsExpandedParameterPackChanging(value);
                 ReportPropertyChanging("IsExpandedParameterPack");
-                _IsExpandedParameterPack = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsExpandedParameterPack = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsExpandedParameterPack");
                 OnIsExpandedParameterPackChanged();
             }
@@ -134,7 +134,7 @@ namespace SDKInterfaceLibrary.Entities
         partial void OnIsExpandedParameterPackChanging(bool value);
         partial void OnIsExpandedParameterPackChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsPackExpansion
         {
@@ -146,7 +146,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsPackExpansionChanging(value);
                 ReportPropertyChanging("IsPackExpansion");
-                _IsPackExpansion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsPackExpansion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsPackExpansion");
                 OnIsPackExpansionChanged();
             }
@@ -155,7 +155,7 @@ namespace SDKInterfaceLibrary.Entities
         partial void OnIsPackExpansionChanging(bool value);
         partial void OnIsPackExpansionChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsParameterPack
         {
@@ -167,7 +167,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsParameterPackChanging(value);
                 ReportPropertyChanging("IsParameterPack");
-                _IsParameterPack = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsParameterPack = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsParameterPack");
                 OnIsParameterPackChanged();
             }
@@ -183,62 +183,62 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate")]
         public tblSDKHeaderTemplate tblSDKHeaderTemplate
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderTemplate> tblSDKHeaderTemplateReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderTemplate> tblSDKHeaderTemplateReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate", value);
                 }
             }
         }

@@ -1,9 +1,9 @@
 namespace SDKInterfaceLibrary.Entities
 {
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderTextComment")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderTextComment")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class tblSDKHeaderTextComment : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderTextComment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// 創建新的 tblSDKHeaderTextComment 物件。
@@ -19,7 +19,7 @@ namespace SDKInterfaceLibrary.Entities
             return tblSDKHeaderTextComment;
         }
         #region 基本屬性
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid TextCommentId
         {
@@ -33,7 +33,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnTextCommentIdChanging(value);
                     ReportPropertyChanging("TextCommentId");
-                    _TextCommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TextCommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TextCommentId");
                     OnTextCommentIdChanged();
                 }
@@ -43,7 +43,7 @@ namespace SDKInterfaceLibrary.Entities
         partial void OnTextCommentIdChanging(global::System.Guid value);
         partial void OnTextCommentIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -55,7 +55,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -64,7 +64,7 @@ namespace SDKInterfaceLibrary.Entities
         partial void OnHeaderFileIdChanging(global::System.Guid value);
         partial void OnHeaderFileIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> InlineContentCommentId
         {
@@ -76,7 +76,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnInlineContentCommentIdChanging(value);
                 ReportPropertyChanging("InlineContentCommentId");
-                _InlineContentCommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _InlineContentCommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("InlineContentCommentId");
                 OnInlineContentCommentIdChanged();
             }
@@ -85,7 +85,7 @@ namespace SDKInterfaceLibrary.Entities
         partial void OnInlineContentCommentIdChanging(global::System.Nullable<global::System.Guid> value);
         partial void OnInlineContentCommentIdChanged();
     
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Text
         {
@@ -97,7 +97,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnTextChanging(value);
                 ReportPropertyChanging("Text");
-                _Text = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Text = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Text");
                 OnTextChanged();
             }
@@ -113,62 +113,62 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTextComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTextComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTextComment_tblSDKHeaderInlineContentComment_InlineContentComment", "tblSDKHeaderInlineContentComment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTextComment_tblSDKHeaderInlineContentComment_InlineContentComment", "tblSDKHeaderInlineContentComment")]
         public tblSDKHeaderInlineContentComment tblSDKHeaderInlineContentComment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderInlineContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderInlineContentComment_InlineContentComment", "tblSDKHeaderInlineContentComment").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderInlineContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderInlineContentComment_InlineContentComment", "tblSDKHeaderInlineContentComment").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderInlineContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderInlineContentComment_InlineContentComment", "tblSDKHeaderInlineContentComment").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderInlineContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderInlineContentComment_InlineContentComment", "tblSDKHeaderInlineContentComment").Value = value;
             }
         }
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderInlineContentComment> tblSDKHeaderInlineContentCommentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderInlineContentComment> tblSDKHeaderInlineContentCommentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderInlineContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderInlineContentComment_InlineContentComment", "tblSDKHeaderInlineContentComment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderInlineContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderInlineContentComment_InlineContentComment", "tblSDKHeaderInlineContentComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderInlineContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderInlineContentComment_InlineContentComment", "tblSDKHeaderInlineContentComment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderInlineContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTextComment_tblSDKHeaderInlineContentComment_InlineContentComment", "tblSDKHeaderInlineContentComment", value);
                 }
             }
         }

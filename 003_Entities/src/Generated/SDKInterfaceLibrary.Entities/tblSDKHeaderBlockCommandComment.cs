@@ -7,10 +7,10 @@ namespace SDKInterfaceLibrary.Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderBlockCommandComment")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderBlockCommandComment")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tblSDKHeaderBlockCommandComment : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderBlockCommandComment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -33,7 +33,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid BlockCommandCommentId
         {
@@ -47,7 +47,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnBlockCommandCommentIdChanging(value);
                     ReportPropertyChanging("BlockCommandCommentId");
-                    _BlockCommandCommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BlockCommandCommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BlockCommandCommentId");
                     OnBlockCommandCommentIdChanged();
                 }
@@ -60,7 +60,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -72,7 +72,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -84,7 +84,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> BlockContentCommentId
         {
@@ -96,7 +96,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnBlockContentCommentIdChanging(value);
                 ReportPropertyChanging("BlockContentCommentId");
-                _BlockContentCommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BlockContentCommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BlockContentCommentId");
                 OnBlockContentCommentIdChanged();
             }
@@ -108,7 +108,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> ParagraphCommentId
         {
@@ -120,7 +120,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnParagraphCommentIdChanging(value);
                 ReportPropertyChanging("ParagraphCommentId");
-                _ParagraphCommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ParagraphCommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ParagraphCommentId");
                 OnParagraphCommentIdChanged();
             }
@@ -139,16 +139,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderBlockContentComment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderBlockContentComment")]
         public tblSDKHeaderBlockContentComment tblSDKHeaderBlockContentComment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderBlockContentComment").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderBlockContentComment").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderBlockContentComment").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderBlockContentComment").Value = value;
             }
         }
         /// <summary>
@@ -156,17 +156,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderBlockContentComment> tblSDKHeaderBlockContentCommentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderBlockContentComment> tblSDKHeaderBlockContentCommentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderBlockContentComment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderBlockContentComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderBlockContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderBlockContentComment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderBlockContentComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderBlockContentComment", value);
                 }
             }
         }
@@ -177,16 +177,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -194,17 +194,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -215,16 +215,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderParagraphComment_ParagraphComment", "tblSDKHeaderParagraphComment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderParagraphComment_ParagraphComment", "tblSDKHeaderParagraphComment")]
         public tblSDKHeaderParagraphComment tblSDKHeaderParagraphComment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderParagraphComment_ParagraphComment", "tblSDKHeaderParagraphComment").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderParagraphComment_ParagraphComment", "tblSDKHeaderParagraphComment").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderParagraphComment_ParagraphComment", "tblSDKHeaderParagraphComment").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderParagraphComment_ParagraphComment", "tblSDKHeaderParagraphComment").Value = value;
             }
         }
         /// <summary>
@@ -232,17 +232,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderParagraphComment> tblSDKHeaderParagraphCommentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderParagraphComment> tblSDKHeaderParagraphCommentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderParagraphComment_ParagraphComment", "tblSDKHeaderParagraphComment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderParagraphComment_ParagraphComment", "tblSDKHeaderParagraphComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderParagraphComment_ParagraphComment", "tblSDKHeaderParagraphComment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderParagraphComment_ParagraphComment", "tblSDKHeaderParagraphComment", value);
                 }
             }
         }
@@ -253,18 +253,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockCommandCommentArgument_tblSDKHeaderBlockCommandComment_OwningBlockCommandComment", "tblSDKHeaderBlockCommandCommentArgument")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderBlockCommandCommentArgument> tblSDKHeaderBlockCommandCommentArguments
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockCommandCommentArgument_tblSDKHeaderBlockCommandComment_OwningBlockCommandComment", "tblSDKHeaderBlockCommandCommentArgument")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderBlockCommandCommentArgument> tblSDKHeaderBlockCommandCommentArguments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderBlockCommandCommentArgument>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandCommentArgument_tblSDKHeaderBlockCommandComment_OwningBlockCommandComment", "tblSDKHeaderBlockCommandCommentArgument");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderBlockCommandCommentArgument>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandCommentArgument_tblSDKHeaderBlockCommandComment_OwningBlockCommandComment", "tblSDKHeaderBlockCommandCommentArgument");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderBlockCommandCommentArgument>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandCommentArgument_tblSDKHeaderBlockCommandComment_OwningBlockCommandComment", "tblSDKHeaderBlockCommandCommentArgument", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderBlockCommandCommentArgument>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandCommentArgument_tblSDKHeaderBlockCommandComment_OwningBlockCommandComment", "tblSDKHeaderBlockCommandCommentArgument", value);
                 }
             }
         }
@@ -275,19 +275,19 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComment_BlockComm" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComment_BlockComm" +
             "andComment", "tblSDKHeaderParamCommandComment")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderParamCommandComment> tblSDKHeaderParamCommandComments
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderParamCommandComment> tblSDKHeaderParamCommandComments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderParamCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderParamCommandComment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderParamCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderParamCommandComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderParamCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderParamCommandComment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderParamCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderParamCommandComment", value);
                 }
             }
         }
@@ -298,19 +298,19 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandComment_BlockCo" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandComment_BlockCo" +
             "mmandComment", "tblSDKHeaderTParamCommandComment")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTParamCommandComment> tblSDKHeaderTParamCommandComments
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTParamCommandComment> tblSDKHeaderTParamCommandComments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTParamCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderTParamCommandComment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTParamCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderTParamCommandComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTParamCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderTParamCommandComment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTParamCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTParamCommandComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderTParamCommandComment", value);
                 }
             }
         }
@@ -321,19 +321,19 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVerbatimBlockComment_tblSDKHeaderBlockCommandComment_BlockC" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVerbatimBlockComment_tblSDKHeaderBlockCommandComment_BlockC" +
             "ommandComment", "tblSDKHeaderVerbatimBlockComment")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderVerbatimBlockComment> tblSDKHeaderVerbatimBlockComments
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderVerbatimBlockComment> tblSDKHeaderVerbatimBlockComments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVerbatimBlockComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVerbatimBlockComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderVerbatimBlockComment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVerbatimBlockComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVerbatimBlockComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderVerbatimBlockComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVerbatimBlockComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVerbatimBlockComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderVerbatimBlockComment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVerbatimBlockComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVerbatimBlockComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderVerbatimBlockComment", value);
                 }
             }
         }
@@ -344,19 +344,19 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVerbatimLineComment_tblSDKHeaderBlockCommandComment_BlockCo" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVerbatimLineComment_tblSDKHeaderBlockCommandComment_BlockCo" +
             "mmandComment", "tblSDKHeaderVerbatimLineComment")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderVerbatimLineComment> tblSDKHeaderVerbatimLineComments
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderVerbatimLineComment> tblSDKHeaderVerbatimLineComments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVerbatimLineComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVerbatimLineComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderVerbatimLineComment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVerbatimLineComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVerbatimLineComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderVerbatimLineComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVerbatimLineComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVerbatimLineComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderVerbatimLineComment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVerbatimLineComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVerbatimLineComment_tblSDKHeaderBlockCommandComment_BlockCommandComment", "tblSDKHeaderVerbatimLineComment", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace SDKInterfaceLibrary.Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderEnumeration")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderEnumeration")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tblSDKHeaderEnumeration : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderEnumeration : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -38,7 +38,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid EnumerationId
         {
@@ -52,7 +52,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnEnumerationIdChanging(value);
                     ReportPropertyChanging("EnumerationId");
-                    _EnumerationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _EnumerationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("EnumerationId");
                     OnEnumerationIdChanged();
                 }
@@ -65,7 +65,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -77,7 +77,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -89,7 +89,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> DeclarationContextId
         {
@@ -101,7 +101,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnDeclarationContextIdChanging(value);
                 ReportPropertyChanging("DeclarationContextId");
-                _DeclarationContextId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DeclarationContextId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DeclarationContextId");
                 OnDeclarationContextIdChanged();
             }
@@ -113,7 +113,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> BuiltInTypeId
         {
@@ -125,7 +125,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnBuiltInTypeIdChanging(value);
                 ReportPropertyChanging("BuiltInTypeId");
-                _BuiltInTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BuiltInTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BuiltInTypeId");
                 OnBuiltInTypeIdChanged();
             }
@@ -137,7 +137,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 EnumIndex
         {
@@ -149,7 +149,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnEnumIndexChanging(value);
                 ReportPropertyChanging("EnumIndex");
-                _EnumIndex = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _EnumIndex = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("EnumIndex");
                 OnEnumIndexChanged();
             }
@@ -161,7 +161,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 LocationIdentifier
         {
@@ -173,7 +173,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLocationIdentifierChanging(value);
                 ReportPropertyChanging("LocationIdentifier");
-                _LocationIdentifier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationIdentifier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationIdentifier");
                 OnLocationIdentifierChanged();
             }
@@ -193,18 +193,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumeration_tblSDKHeaderDeclarationContext_DeclarationCon" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumeration_tblSDKHeaderDeclarationContext_DeclarationCon" +
             "text", "tblSDKHeaderDeclarationContext")]
         public tblSDKHeaderDeclarationContext tblSDKHeaderDeclarationContext
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderDeclarationContext_DeclarationCon" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderDeclarationContext_DeclarationCon" +
                         "text", "tblSDKHeaderDeclarationContext").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderDeclarationContext_DeclarationCon" +
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderDeclarationContext_DeclarationCon" +
                         "text", "tblSDKHeaderDeclarationContext").Value = value;
             }
         }
@@ -213,18 +213,18 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderDeclarationContext> tblSDKHeaderDeclarationContextReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderDeclarationContext> tblSDKHeaderDeclarationContextReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderDeclarationContext_DeclarationCon" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderDeclarationContext_DeclarationCon" +
                         "text", "tblSDKHeaderDeclarationContext");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderDeclarationContext_DeclarationCon" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderDeclarationContext_DeclarationCon" +
                             "text", "tblSDKHeaderDeclarationContext", value);
                 }
             }
@@ -236,16 +236,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumeration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumeration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -253,17 +253,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -274,16 +274,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderType")]
         public tblSDKHeaderType tblSDKHeaderType
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderType").Value = value;
             }
         }
         /// <summary>
@@ -291,17 +291,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Runtime.Serialization.DataMember()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderType> tblSDKHeaderTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderType> tblSDKHeaderTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderType", value);
                 }
             }
         }
@@ -312,18 +312,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumerationItem_tblSDKHeaderEnumeration_OwningEnumeration", "tblSDKHeaderEnumerationItem")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderEnumerationItem> tblSDKHeaderEnumerationItems
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumerationItem_tblSDKHeaderEnumeration_OwningEnumeration", "tblSDKHeaderEnumerationItem")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderEnumerationItem> tblSDKHeaderEnumerationItems
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderEnumerationItem>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumerationItem_tblSDKHeaderEnumeration_OwningEnumeration", "tblSDKHeaderEnumerationItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderEnumerationItem>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumerationItem_tblSDKHeaderEnumeration_OwningEnumeration", "tblSDKHeaderEnumerationItem");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderEnumerationItem>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumerationItem_tblSDKHeaderEnumeration_OwningEnumeration", "tblSDKHeaderEnumerationItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderEnumerationItem>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumerationItem_tblSDKHeaderEnumeration_OwningEnumeration", "tblSDKHeaderEnumerationItem", value);
                 }
             }
         }

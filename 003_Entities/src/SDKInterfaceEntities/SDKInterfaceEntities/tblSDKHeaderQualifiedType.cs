@@ -1,12 +1,12 @@
 namespace SDKInterfaceLibrary.Entities
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.ComponentModel;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     [EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderQualifiedType")]
     [Serializable()]

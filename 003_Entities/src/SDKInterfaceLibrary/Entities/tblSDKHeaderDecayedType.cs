@@ -3,10 +3,10 @@ namespace SDKInterfaceLibrary.Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderDecayedType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderDecayedType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tblSDKHeaderDecayedType : global::System.Data.Objects.DataClasses.EntityObject
+    public class tblSDKHeaderDecayedType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -29,7 +29,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid DecayedTypeId
         {
@@ -42,7 +42,7 @@ namespace SDKInterfaceLibrary.Entities
                 if (_DecayedTypeId != value)
                 {
                     this.ReportPropertyChanging("DecayedTypeId");
-                    _DecayedTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DecayedTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DecayedTypeId");
                 }
             }
@@ -52,7 +52,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -63,7 +63,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 this.ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HeaderFileId");
             }
         }
@@ -72,7 +72,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> TypeId
         {
@@ -83,7 +83,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 this.ReportPropertyChanging("TypeId");
-                _TypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("TypeId");
             }
         }
@@ -92,7 +92,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> DecayedQualifiedTypeId
         {
@@ -103,7 +103,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 this.ReportPropertyChanging("DecayedQualifiedTypeId");
-                _DecayedQualifiedTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DecayedQualifiedTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("DecayedQualifiedTypeId");
             }
         }
@@ -112,7 +112,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> OriginalQualifiedTypeId
         {
@@ -123,7 +123,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 this.ReportPropertyChanging("OriginalQualifiedTypeId");
-                _OriginalQualifiedTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OriginalQualifiedTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("OriginalQualifiedTypeId");
             }
         }
@@ -132,7 +132,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> PointeeQualifiedTypeId
         {
@@ -143,7 +143,7 @@ namespace SDKInterfaceLibrary.Entities
             set
             {
                 this.ReportPropertyChanging("PointeeQualifiedTypeId");
-                _PointeeQualifiedTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PointeeQualifiedTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("PointeeQualifiedTypeId");
             }
         }
@@ -159,16 +159,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         public SDKInterfaceLibrary.Entities.tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -176,17 +176,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -197,16 +197,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_DecayedQualifiedType", "tblSDKHeaderQualifiedType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_DecayedQualifiedType", "tblSDKHeaderQualifiedType")]
         public SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType tblSDKHeaderQualifiedType
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_DecayedQualifiedType", "tblSDKHeaderQualifiedType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_DecayedQualifiedType", "tblSDKHeaderQualifiedType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_DecayedQualifiedType", "tblSDKHeaderQualifiedType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_DecayedQualifiedType", "tblSDKHeaderQualifiedType").Value = value;
             }
         }
         /// <summary>
@@ -214,17 +214,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType> tblSDKHeaderQualifiedTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType> tblSDKHeaderQualifiedTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_DecayedQualifiedType", "tblSDKHeaderQualifiedType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_DecayedQualifiedType", "tblSDKHeaderQualifiedType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_DecayedQualifiedType", "tblSDKHeaderQualifiedType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_DecayedQualifiedType", "tblSDKHeaderQualifiedType", value);
                 }
             }
         }
@@ -235,16 +235,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_OriginalQualifiedType", "tblSDKHeaderQualifiedType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_OriginalQualifiedType", "tblSDKHeaderQualifiedType")]
         public SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType tblSDKHeaderQualifiedType1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_OriginalQualifiedType", "tblSDKHeaderQualifiedType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_OriginalQualifiedType", "tblSDKHeaderQualifiedType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_OriginalQualifiedType", "tblSDKHeaderQualifiedType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_OriginalQualifiedType", "tblSDKHeaderQualifiedType").Value = value;
             }
         }
         /// <summary>
@@ -252,17 +252,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType> tblSDKHeaderQualifiedType1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType> tblSDKHeaderQualifiedType1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_OriginalQualifiedType", "tblSDKHeaderQualifiedType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_OriginalQualifiedType", "tblSDKHeaderQualifiedType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_OriginalQualifiedType", "tblSDKHeaderQualifiedType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_OriginalQualifiedType", "tblSDKHeaderQualifiedType", value);
                 }
             }
         }
@@ -273,16 +273,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType")]
         public SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType tblSDKHeaderQualifiedType2
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType").Value = value;
             }
         }
         /// <summary>
@@ -290,17 +290,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType> tblSDKHeaderQualifiedType2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType> tblSDKHeaderQualifiedType2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderQualifiedType_PointeeQualifiedType", "tblSDKHeaderQualifiedType", value);
                 }
             }
         }
@@ -311,16 +311,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderType")]
         public SDKInterfaceLibrary.Entities.tblSDKHeaderType tblSDKHeaderType
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderType").Value = value;
             }
         }
         /// <summary>
@@ -328,17 +328,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderType> tblSDKHeaderTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<SDKInterfaceLibrary.Entities.tblSDKHeaderType> tblSDKHeaderTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<SDKInterfaceLibrary.Entities.tblSDKHeaderType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderType", value);
                 }
             }
         }

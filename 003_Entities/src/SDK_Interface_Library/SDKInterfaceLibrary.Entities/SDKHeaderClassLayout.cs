@@ -1,9 +1,9 @@
 namespace SDKInterfaceLibrary.Entities
 {
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "SDKInterfaceLibrary.Entities", Name = "tblSDKHeaderClassLayout")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "SDKInterfaceLibrary.Entities", Name = "tblSDKHeaderClassLayout")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public partial class tblSDKHeaderClassLayout : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderClassLayout : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -33,7 +33,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ClassLayoutId
         {
@@ -47,7 +47,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnClassLayoutIdChanging(value);
                     ReportPropertyChanging("ClassLayoutId");
-                    _ClassLayoutId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ClassLayoutId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ClassLayoutId");
                     OnClassLayoutIdChanged();
                 }
@@ -60,7 +60,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -72,7 +72,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -84,7 +84,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> LayoutVTableLayoutId
         {
@@ -96,7 +96,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLayoutVTableLayoutIdChanging(value);
                 ReportPropertyChanging("LayoutVTableLayoutId");
-                _LayoutVTableLayoutId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LayoutVTableLayoutId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LayoutVTableLayoutId");
                 OnLayoutVTableLayoutIdChanged();
             }
@@ -108,7 +108,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ABI
         {
@@ -120,7 +120,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnABIChanging(value);
                 ReportPropertyChanging("ABI");
-                _ABI = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ABI = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ABI");
                 OnABIChanged();
             }
@@ -132,7 +132,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int Alignment
         {
@@ -144,7 +144,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnAlignmentChanging(value);
                 ReportPropertyChanging("Alignment");
-                _Alignment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Alignment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Alignment");
                 OnAlignmentChanged();
             }
@@ -156,7 +156,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int DataSize
         {
@@ -168,7 +168,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnDataSizeChanging(value);
                 ReportPropertyChanging("DataSize");
-                _DataSize = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DataSize = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DataSize");
                 OnDataSizeChanged();
             }
@@ -180,7 +180,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool HasOwnVFPtr
         {
@@ -192,7 +192,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHasOwnVFPtrChanging(value);
                 ReportPropertyChanging("HasOwnVFPtr");
-                _HasOwnVFPtr = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasOwnVFPtr = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasOwnVFPtr");
                 OnHasOwnVFPtrChanged();
             }
@@ -210,19 +210,19 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClass_tblSDKHeaderClassLayout_LayoutClassLayout", "tblSDKHeaderClass")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClass_tblSDKHeaderClassLayout_LayoutClassLayout", "tblSDKHeaderClass")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderClass> tblSDKHeaderClasses
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderClass> tblSDKHeaderClasses
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderClass>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClass_tblSDKHeaderClassLayout_LayoutClassLayout", "tblSDKHeaderClass");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderClass>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClass_tblSDKHeaderClassLayout_LayoutClassLayout", "tblSDKHeaderClass");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderClass>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClass_tblSDKHeaderClassLayout_LayoutClassLayout", "tblSDKHeaderClass", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderClass>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClass_tblSDKHeaderClassLayout_LayoutClassLayout", "tblSDKHeaderClass", value);
                 }
             }
         }
@@ -232,17 +232,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassLayout_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassLayout_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -250,17 +250,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -270,17 +270,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassLayout_tblSDKHeaderVTableLayout_LayoutVTableLayout", "tblSDKHeaderVTableLayout")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassLayout_tblSDKHeaderVTableLayout_LayoutVTableLayout", "tblSDKHeaderVTableLayout")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public tblSDKHeaderVTableLayout tblSDKHeaderVTableLayout
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderVTableLayout>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderVTableLayout_LayoutVTableLayout", "tblSDKHeaderVTableLayout").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderVTableLayout>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderVTableLayout_LayoutVTableLayout", "tblSDKHeaderVTableLayout").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderVTableLayout>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderVTableLayout_LayoutVTableLayout", "tblSDKHeaderVTableLayout").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderVTableLayout>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderVTableLayout_LayoutVTableLayout", "tblSDKHeaderVTableLayout").Value = value;
             }
         }
         /// <summary>
@@ -288,17 +288,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderVTableLayout> tblSDKHeaderVTableLayoutReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderVTableLayout> tblSDKHeaderVTableLayoutReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderVTableLayout>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderVTableLayout_LayoutVTableLayout", "tblSDKHeaderVTableLayout");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderVTableLayout>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderVTableLayout_LayoutVTableLayout", "tblSDKHeaderVTableLayout");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderVTableLayout>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderVTableLayout_LayoutVTableLayout", "tblSDKHeaderVTableLayout", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderVTableLayout>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassLayout_tblSDKHeaderVTableLayout_LayoutVTableLayout", "tblSDKHeaderVTableLayout", value);
                 }
             }
         }

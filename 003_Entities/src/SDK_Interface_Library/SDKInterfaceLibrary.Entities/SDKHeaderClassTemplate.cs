@@ -1,9 +1,9 @@
 namespace SDKInterfaceLibrary.Entities
 {
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "SDKInterfaceLibrary.Entities", Name = "tblSDKHeaderClassTemplate")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "SDKInterfaceLibrary.Entities", Name = "tblSDKHeaderClassTemplate")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public partial class tblSDKHeaderClassTemplate : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderClassTemplate : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -27,7 +27,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ClassTemplateId
         {
@@ -41,7 +41,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnClassTemplateIdChanging(value);
                     ReportPropertyChanging("ClassTemplateId");
-                    _ClassTemplateId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ClassTemplateId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ClassTemplateId");
                     OnClassTemplateIdChanged();
                 }
@@ -54,7 +54,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -66,7 +66,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -78,7 +78,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> TemplateId
         {
@@ -90,7 +90,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnTemplateIdChanging(value);
                 ReportPropertyChanging("TemplateId");
-                _TemplateId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TemplateId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TemplateId");
                 OnTemplateIdChanged();
             }
@@ -102,7 +102,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long LocationIdentifier
         {
@@ -114,7 +114,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLocationIdentifierChanging(value);
                 ReportPropertyChanging("LocationIdentifier");
-                _LocationIdentifier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationIdentifier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationIdentifier");
                 OnLocationIdentifierChanged();
             }
@@ -132,17 +132,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -150,17 +150,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -170,17 +170,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public tblSDKHeaderTemplate tblSDKHeaderTemplate
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate").Value = value;
             }
         }
         /// <summary>
@@ -188,17 +188,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderTemplate> tblSDKHeaderTemplateReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderTemplate> tblSDKHeaderTemplateReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplate", value);
                 }
             }
         }
@@ -208,19 +208,19 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_OwningClassTemplate", "tblSDKHeaderClassTemplateSpecialization")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_OwningClassTemplate", "tblSDKHeaderClassTemplateSpecialization")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderClassTemplateSpecialization> tblSDKHeaderClassTemplateSpecializations
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderClassTemplateSpecialization> tblSDKHeaderClassTemplateSpecializations
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_OwningClassTemplate", "tblSDKHeaderClassTemplateSpecialization");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_OwningClassTemplate", "tblSDKHeaderClassTemplateSpecialization");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_OwningClassTemplate", "tblSDKHeaderClassTemplateSpecialization", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_OwningClassTemplate", "tblSDKHeaderClassTemplateSpecialization", value);
                 }
             }
         }
@@ -230,21 +230,21 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_Te" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_Te" +
             "mplatedDeclClassTemplate", "tblSDKHeaderClassTemplateSpecialization")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderClassTemplateSpecialization> tblSDKHeaderClassTemplateSpecializations1
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderClassTemplateSpecialization> tblSDKHeaderClassTemplateSpecializations1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_Te" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_Te" +
                         "mplatedDeclClassTemplate", "tblSDKHeaderClassTemplateSpecialization");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_Te" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplateSpecialization_tblSDKHeaderClassTemplate_Te" +
                             "mplatedDeclClassTemplate", "tblSDKHeaderClassTemplateSpecialization", value);
                 }
             }

@@ -1,9 +1,9 @@
 namespace SDKInterfaceLibrary.Entities
 {
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "SDKInterfaceLibrary.Entities", Name = "tblSDKHeaderClassTemplatePartialSpecialization")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "SDKInterfaceLibrary.Entities", Name = "tblSDKHeaderClassTemplatePartialSpecialization")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    public partial class tblSDKHeaderClassTemplatePartialSpecialization : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderClassTemplatePartialSpecialization : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -27,7 +27,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ClassTemplatePartialSpecializationId
         {
@@ -41,7 +41,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnClassTemplatePartialSpecializationIdChanging(value);
                     ReportPropertyChanging("ClassTemplatePartialSpecializationId");
-                    _ClassTemplatePartialSpecializationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ClassTemplatePartialSpecializationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ClassTemplatePartialSpecializationId");
                     OnClassTemplatePartialSpecializationIdChanged();
                 }
@@ -54,7 +54,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -66,7 +66,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -78,7 +78,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> ClassTemplateSpecializationId
         {
@@ -90,7 +90,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnClassTemplateSpecializationIdChanging(value);
                 ReportPropertyChanging("ClassTemplateSpecializationId");
-                _ClassTemplateSpecializationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ClassTemplateSpecializationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ClassTemplateSpecializationId");
                 OnClassTemplateSpecializationIdChanged();
             }
@@ -102,7 +102,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long LocationIdentifier
         {
@@ -114,7 +114,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLocationIdentifierChanging(value);
                 ReportPropertyChanging("LocationIdentifier");
-                _LocationIdentifier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationIdentifier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationIdentifier");
                 OnLocationIdentifierChanged();
             }
@@ -132,19 +132,19 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderClassTemp" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderClassTemp" +
             "lateSpecialization_ClassTemplateSpecialization", "tblSDKHeaderClassTemplateSpecialization")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public tblSDKHeaderClassTemplateSpecialization tblSDKHeaderClassTemplateSpecialization
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderClassTemp" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderClassTemp" +
                         "lateSpecialization_ClassTemplateSpecialization", "tblSDKHeaderClassTemplateSpecialization").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderClassTemp" +
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderClassTemp" +
                         "lateSpecialization_ClassTemplateSpecialization", "tblSDKHeaderClassTemplateSpecialization").Value = value;
             }
         }
@@ -153,18 +153,18 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderClassTemplateSpecialization> tblSDKHeaderClassTemplateSpecializationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderClassTemplateSpecialization> tblSDKHeaderClassTemplateSpecializationReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderClassTemp" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderClassTemp" +
                         "lateSpecialization_ClassTemplateSpecialization", "tblSDKHeaderClassTemplateSpecialization");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderClassTemp" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderClassTemplateSpecialization>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderClassTemp" +
                             "lateSpecialization_ClassTemplateSpecialization", "tblSDKHeaderClassTemplateSpecialization", value);
                 }
             }
@@ -175,19 +175,19 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderFile_" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderFile_" +
             "HeaderFile", "tblSDKHeaderFile")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderFile_" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderFile_" +
                         "HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderFile_" +
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderFile_" +
                         "HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
@@ -196,18 +196,18 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderFile_" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderFile_" +
                         "HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderFile_" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplatePartialSpecialization_tblSDKHeaderFile_" +
                             "HeaderFile", "tblSDKHeaderFile", value);
                 }
             }

@@ -4,9 +4,9 @@ namespace SDKInterfaceLibrary.Entities
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderParamCommandComment")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderParamCommandComment")]
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class tblSDKHeaderParamCommandComment : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderParamCommandComment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -32,7 +32,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ParamCommandCommentId
         {
@@ -46,7 +46,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnParamCommandCommentIdChanging(value);
                     ReportPropertyChanging("ParamCommandCommentId");
-                    _ParamCommandCommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ParamCommandCommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ParamCommandCommentId");
                     OnParamCommandCommentIdChanged();
                 }
@@ -59,7 +59,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -71,7 +71,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -83,7 +83,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> BlockCommandCommentId
         {
@@ -95,7 +95,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnBlockCommandCommentIdChanging(value);
                 ReportPropertyChanging("BlockCommandCommentId");
-                _BlockCommandCommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BlockCommandCommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BlockCommandCommentId");
                 OnBlockCommandCommentIdChanged();
             }
@@ -107,7 +107,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> ParamIndexIntegerValueId
         {
@@ -119,7 +119,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnParamIndexIntegerValueIdChanging(value);
                 ReportPropertyChanging("ParamIndexIntegerValueId");
-                _ParamIndexIntegerValueId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ParamIndexIntegerValueId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ParamIndexIntegerValueId");
                 OnParamIndexIntegerValueIdChanged();
             }
@@ -131,7 +131,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Direction
         {
@@ -143,7 +143,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnDirectionChanging(value);
                 ReportPropertyChanging("Direction");
-                _Direction = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Direction = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Direction");
                 OnDirectionChanged();
             }
@@ -162,19 +162,19 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComme" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComme" +
             "nt_BlockCommandComment", "tblSDKHeaderBlockCommandComment")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public tblSDKHeaderBlockCommandComment tblSDKHeaderBlockCommandComment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComme" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComme" +
                         "nt_BlockCommandComment", "tblSDKHeaderBlockCommandComment").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComme" +
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComme" +
                         "nt_BlockCommandComment", "tblSDKHeaderBlockCommandComment").Value = value;
             }
         }
@@ -183,18 +183,18 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderBlockCommandComment> tblSDKHeaderBlockCommandCommentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderBlockCommandComment> tblSDKHeaderBlockCommandCommentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComme" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComme" +
                         "nt_BlockCommandComment", "tblSDKHeaderBlockCommandComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComme" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderBlockCommandComme" +
                             "nt_BlockCommandComment", "tblSDKHeaderBlockCommandComment", value);
                 }
             }
@@ -204,17 +204,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -222,17 +222,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -241,19 +241,19 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParamCommandComment_tblSDKHeaderIntegerValue_ParamInd" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParamCommandComment_tblSDKHeaderIntegerValue_ParamInd" +
             "exIntegerValue", "tblSDKHeaderIntegerValue")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public tblSDKHeaderIntegerValue tblSDKHeaderIntegerValue
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderIntegerValue>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderIntegerValue_ParamInd" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderIntegerValue>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderIntegerValue_ParamInd" +
                         "exIntegerValue", "tblSDKHeaderIntegerValue").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderIntegerValue>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderIntegerValue_ParamInd" +
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderIntegerValue>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderIntegerValue_ParamInd" +
                         "exIntegerValue", "tblSDKHeaderIntegerValue").Value = value;
             }
         }
@@ -262,18 +262,18 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderIntegerValue> tblSDKHeaderIntegerValueReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderIntegerValue> tblSDKHeaderIntegerValueReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderIntegerValue>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderIntegerValue_ParamInd" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderIntegerValue>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderIntegerValue_ParamInd" +
                         "exIntegerValue", "tblSDKHeaderIntegerValue");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderIntegerValue>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderIntegerValue_ParamInd" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderIntegerValue>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParamCommandComment_tblSDKHeaderIntegerValue_ParamInd" +
                             "exIntegerValue", "tblSDKHeaderIntegerValue", value);
                 }
             }
@@ -287,9 +287,9 @@ namespace SDKInterfaceLibrary.Entities
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderParameter")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderParameter")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class tblSDKHeaderParameter : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderParameter : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -323,7 +323,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid ParameterId
         {
@@ -337,7 +337,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnParameterIdChanging(value);
                     ReportPropertyChanging("ParameterId");
-                    _ParameterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ParameterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ParameterId");
                     OnParameterIdChanged();
                 }
@@ -350,7 +350,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -362,7 +362,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -374,7 +374,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> DeclarationId
         {
@@ -386,7 +386,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnDeclarationIdChanging(value);
                 ReportPropertyChanging("DeclarationId");
-                _DeclarationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DeclarationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DeclarationId");
                 OnDeclarationIdChanged();
             }
@@ -398,7 +398,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> OwningFunctionTypeId
         {
@@ -410,7 +410,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnOwningFunctionTypeIdChanging(value);
                 ReportPropertyChanging("OwningFunctionTypeId");
-                _OwningFunctionTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OwningFunctionTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OwningFunctionTypeId");
                 OnOwningFunctionTypeIdChanged();
             }
@@ -422,7 +422,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> OwningFunctionId
         {
@@ -434,7 +434,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnOwningFunctionIdChanging(value);
                 ReportPropertyChanging("OwningFunctionId");
-                _OwningFunctionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OwningFunctionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OwningFunctionId");
                 OnOwningFunctionIdChanged();
             }
@@ -446,7 +446,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> CommentId
         {
@@ -458,7 +458,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnCommentIdChanging(value);
                 ReportPropertyChanging("CommentId");
-                _CommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CommentId");
                 OnCommentIdChanged();
             }
@@ -470,7 +470,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> QualifiedTypeId
         {
@@ -482,7 +482,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnQualifiedTypeIdChanging(value);
                 ReportPropertyChanging("QualifiedTypeId");
-                _QualifiedTypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _QualifiedTypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("QualifiedTypeId");
                 OnQualifiedTypeIdChanged();
             }
@@ -494,7 +494,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 LocationIdentifier
         {
@@ -506,7 +506,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLocationIdentifierChanging(value);
                 ReportPropertyChanging("LocationIdentifier");
-                _LocationIdentifier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationIdentifier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationIdentifier");
                 OnLocationIdentifierChanged();
             }
@@ -518,7 +518,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DebugText
         {
@@ -530,7 +530,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnDebugTextChanging(value);
                 ReportPropertyChanging("DebugText");
-                _DebugText = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DebugText = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DebugText");
                 OnDebugTextChanged();
             }
@@ -542,7 +542,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Access
         {
@@ -554,7 +554,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnAccessChanging(value);
                 ReportPropertyChanging("Access");
-                _Access = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Access = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Access");
                 OnAccessChanged();
             }
@@ -566,7 +566,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DefaultArgument
         {
@@ -578,7 +578,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnDefaultArgumentChanging(value);
                 ReportPropertyChanging("DefaultArgument");
-                _DefaultArgument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _DefaultArgument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("DefaultArgument");
                 OnDefaultArgumentChanged();
             }
@@ -590,7 +590,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean IsIndirect
         {
@@ -602,7 +602,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsIndirectChanging(value);
                 ReportPropertyChanging("IsIndirect");
-                _IsIndirect = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsIndirect = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsIndirect");
                 OnIsIndirectChanged();
             }
@@ -621,17 +621,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderComment_Comment", "tblSDKHeaderComment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderComment_Comment", "tblSDKHeaderComment")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public tblSDKHeaderComment tblSDKHeaderComment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderComment_Comment", "tblSDKHeaderComment").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderComment_Comment", "tblSDKHeaderComment").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderComment_Comment", "tblSDKHeaderComment").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderComment_Comment", "tblSDKHeaderComment").Value = value;
             }
         }
         /// <summary>
@@ -639,17 +639,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderComment> tblSDKHeaderCommentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderComment> tblSDKHeaderCommentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderComment_Comment", "tblSDKHeaderComment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderComment_Comment", "tblSDKHeaderComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderComment_Comment", "tblSDKHeaderComment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderComment_Comment", "tblSDKHeaderComment", value);
                 }
             }
         }
@@ -658,17 +658,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public tblSDKHeaderDeclaration tblSDKHeaderDeclaration
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration").Value = value;
             }
         }
         /// <summary>
@@ -676,17 +676,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderDeclaration> tblSDKHeaderDeclarationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderDeclaration> tblSDKHeaderDeclarationReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration", value);
                 }
             }
         }
@@ -695,17 +695,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -713,17 +713,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -732,17 +732,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderFunction_OwningFunction", "tblSDKHeaderFunction")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderFunction_OwningFunction", "tblSDKHeaderFunction")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public tblSDKHeaderFunction tblSDKHeaderFunction
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunction_OwningFunction", "tblSDKHeaderFunction").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunction_OwningFunction", "tblSDKHeaderFunction").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunction_OwningFunction", "tblSDKHeaderFunction").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunction_OwningFunction", "tblSDKHeaderFunction").Value = value;
             }
         }
         /// <summary>
@@ -750,17 +750,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFunction> tblSDKHeaderFunctionReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFunction> tblSDKHeaderFunctionReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunction_OwningFunction", "tblSDKHeaderFunction");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunction_OwningFunction", "tblSDKHeaderFunction");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunction_OwningFunction", "tblSDKHeaderFunction", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunction_OwningFunction", "tblSDKHeaderFunction", value);
                 }
             }
         }
@@ -769,19 +769,19 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderFunctionType_OwningFunctionTyp" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderFunctionType_OwningFunctionTyp" +
             "e", "tblSDKHeaderFunctionType")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public tblSDKHeaderFunctionType tblSDKHeaderFunctionType
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunctionType_OwningFunctionTyp" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunctionType_OwningFunctionTyp" +
                         "e", "tblSDKHeaderFunctionType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunctionType_OwningFunctionTyp" +
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunctionType_OwningFunctionTyp" +
                         "e", "tblSDKHeaderFunctionType").Value = value;
             }
         }
@@ -790,18 +790,18 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFunctionType> tblSDKHeaderFunctionTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFunctionType> tblSDKHeaderFunctionTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunctionType_OwningFunctionTyp" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunctionType_OwningFunctionTyp" +
                         "e", "tblSDKHeaderFunctionType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunctionType_OwningFunctionTyp" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderFunctionType_OwningFunctionTyp" +
                             "e", "tblSDKHeaderFunctionType", value);
                 }
             }
@@ -811,17 +811,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderQualifiedType_QualifiedType", "tblSDKHeaderQualifiedType")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderQualifiedType_QualifiedType", "tblSDKHeaderQualifiedType")]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         public tblSDKHeaderQualifiedType tblSDKHeaderQualifiedType
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderQualifiedType_QualifiedType", "tblSDKHeaderQualifiedType").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderQualifiedType_QualifiedType", "tblSDKHeaderQualifiedType").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderQualifiedType_QualifiedType", "tblSDKHeaderQualifiedType").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderQualifiedType_QualifiedType", "tblSDKHeaderQualifiedType").Value = value;
             }
         }
         /// <summary>
@@ -829,17 +829,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderQualifiedType> tblSDKHeaderQualifiedTypeReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderQualifiedType> tblSDKHeaderQualifiedTypeReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderQualifiedType_QualifiedType", "tblSDKHeaderQualifiedType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderQualifiedType_QualifiedType", "tblSDKHeaderQualifiedType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderQualifiedType_QualifiedType", "tblSDKHeaderQualifiedType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderQualifiedType_QualifiedType", "tblSDKHeaderQualifiedType", value);
                 }
             }
         }

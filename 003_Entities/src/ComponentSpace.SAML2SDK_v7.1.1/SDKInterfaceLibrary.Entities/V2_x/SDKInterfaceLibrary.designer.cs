@@ -4,10 +4,10 @@ namespace SDKInterfaceLibrary.Entities {
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderType")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderType")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class tblSDKHeaderType : global::System.Data.Objects.DataClasses.EntityObject {
+    public class tblSDKHeaderType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         #region Factory Method
     
         /// <summary>
@@ -31,7 +31,7 @@ namespace SDKInterfaceLibrary.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid TypeId
         {
@@ -44,7 +44,7 @@ namespace SDKInterfaceLibrary.Entities {
                 if (_TypeId != value)
                 {
                     this.ReportPropertyChanging("TypeId");
-                    _TypeId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TypeId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("TypeId");
                 }
             }
@@ -54,7 +54,7 @@ namespace SDKInterfaceLibrary.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -65,7 +65,7 @@ namespace SDKInterfaceLibrary.Entities {
             set
             {
                 this.ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("HeaderFileId");
             }
         }
@@ -74,7 +74,7 @@ namespace SDKInterfaceLibrary.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Kind
         {
@@ -85,7 +85,7 @@ namespace SDKInterfaceLibrary.Entities {
             set
             {
                 this.ReportPropertyChanging("Kind");
-                _Kind = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Kind = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("Kind");
             }
         }
@@ -94,7 +94,7 @@ namespace SDKInterfaceLibrary.Entities {
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsDependent
         {
@@ -105,7 +105,7 @@ namespace SDKInterfaceLibrary.Entities {
             set
             {
                 this.ReportPropertyChanging("IsDependent");
-                _IsDependent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDependent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("IsDependent");
             }
         }
@@ -120,18 +120,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderArrayType_tblSDKHeaderType_Type", "tblSDKHeaderArrayType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderArrayType> tblSDKHeaderArrayTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderArrayType_tblSDKHeaderType_Type", "tblSDKHeaderArrayType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderArrayType> tblSDKHeaderArrayTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderArrayType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderArrayType_tblSDKHeaderType_Type", "tblSDKHeaderArrayType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderArrayType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderArrayType_tblSDKHeaderType_Type", "tblSDKHeaderArrayType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderArrayType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderArrayType_tblSDKHeaderType_Type", "tblSDKHeaderArrayType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderArrayType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderArrayType_tblSDKHeaderType_Type", "tblSDKHeaderArrayType", value);
                 }
             }
         }
@@ -142,18 +142,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderAttributedType_tblSDKHeaderType_Type", "tblSDKHeaderAttributedType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderAttributedType> tblSDKHeaderAttributedTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderAttributedType_tblSDKHeaderType_Type", "tblSDKHeaderAttributedType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderAttributedType> tblSDKHeaderAttributedTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderAttributedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderAttributedType_tblSDKHeaderType_Type", "tblSDKHeaderAttributedType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderAttributedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderAttributedType_tblSDKHeaderType_Type", "tblSDKHeaderAttributedType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderAttributedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderAttributedType_tblSDKHeaderType_Type", "tblSDKHeaderAttributedType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderAttributedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderAttributedType_tblSDKHeaderType_Type", "tblSDKHeaderAttributedType", value);
                 }
             }
         }
@@ -164,18 +164,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBaseClassSpecifier_tblSDKHeaderType_Type", "tblSDKHeaderBaseClassSpecifier")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderBaseClassSpecifier> tblSDKHeaderBaseClassSpecifiers
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBaseClassSpecifier_tblSDKHeaderType_Type", "tblSDKHeaderBaseClassSpecifier")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderBaseClassSpecifier> tblSDKHeaderBaseClassSpecifiers
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderBaseClassSpecifier>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBaseClassSpecifier_tblSDKHeaderType_Type", "tblSDKHeaderBaseClassSpecifier");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderBaseClassSpecifier>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBaseClassSpecifier_tblSDKHeaderType_Type", "tblSDKHeaderBaseClassSpecifier");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderBaseClassSpecifier>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBaseClassSpecifier_tblSDKHeaderType_Type", "tblSDKHeaderBaseClassSpecifier", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderBaseClassSpecifier>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBaseClassSpecifier_tblSDKHeaderType_Type", "tblSDKHeaderBaseClassSpecifier", value);
                 }
             }
         }
@@ -186,18 +186,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBuiltinType_tblSDKHeaderType_Type", "tblSDKHeaderBuiltinType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderBuiltinType> tblSDKHeaderBuiltinTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBuiltinType_tblSDKHeaderType_Type", "tblSDKHeaderBuiltinType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderBuiltinType> tblSDKHeaderBuiltinTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderBuiltinType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinType_tblSDKHeaderType_Type", "tblSDKHeaderBuiltinType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderBuiltinType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinType_tblSDKHeaderType_Type", "tblSDKHeaderBuiltinType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderBuiltinType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinType_tblSDKHeaderType_Type", "tblSDKHeaderBuiltinType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderBuiltinType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinType_tblSDKHeaderType_Type", "tblSDKHeaderBuiltinType", value);
                 }
             }
         }
@@ -208,18 +208,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderDecayedType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderDecayedType> tblSDKHeaderDecayedTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderDecayedType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderDecayedType> tblSDKHeaderDecayedTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDecayedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderDecayedType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDecayedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderDecayedType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDecayedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderDecayedType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDecayedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDecayedType_tblSDKHeaderType_Type", "tblSDKHeaderDecayedType", value);
                 }
             }
         }
@@ -230,18 +230,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDependentNameType_tblSDKHeaderType_Type", "tblSDKHeaderDependentNameType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderDependentNameType> tblSDKHeaderDependentNameTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDependentNameType_tblSDKHeaderType_Type", "tblSDKHeaderDependentNameType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderDependentNameType> tblSDKHeaderDependentNameTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDependentNameType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDependentNameType_tblSDKHeaderType_Type", "tblSDKHeaderDependentNameType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDependentNameType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDependentNameType_tblSDKHeaderType_Type", "tblSDKHeaderDependentNameType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDependentNameType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDependentNameType_tblSDKHeaderType_Type", "tblSDKHeaderDependentNameType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDependentNameType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDependentNameType_tblSDKHeaderType_Type", "tblSDKHeaderDependentNameType", value);
                 }
             }
         }
@@ -252,18 +252,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDependentTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderDependentTemplateSpecializationType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderDependentTemplateSpecializationType> tblSDKHeaderDependentTemplateSpecializationTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDependentTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderDependentTemplateSpecializationType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderDependentTemplateSpecializationType> tblSDKHeaderDependentTemplateSpecializationTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDependentTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDependentTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderDependentTemplateSpecializationType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDependentTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDependentTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderDependentTemplateSpecializationType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDependentTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDependentTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderDependentTemplateSpecializationType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDependentTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDependentTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderDependentTemplateSpecializationType", value);
                 }
             }
         }
@@ -274,18 +274,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderEnumeration")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderEnumeration> tblSDKHeaderEnumerations
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderEnumeration")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderEnumeration> tblSDKHeaderEnumerations
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderEnumeration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderEnumeration");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderEnumeration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderEnumeration");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderEnumeration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderEnumeration", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderEnumeration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumeration_tblSDKHeaderType_BuiltInType", "tblSDKHeaderEnumeration", value);
                 }
             }
         }
@@ -296,16 +296,16 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         public global::SDKInterfaceLibrary.Entities.tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -313,17 +313,17 @@ namespace SDKInterfaceLibrary.Entities {
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<global::SDKInterfaceLibrary.Entities.tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<global::SDKInterfaceLibrary.Entities.tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<global::SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<global::SDKInterfaceLibrary.Entities.tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderType_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -334,18 +334,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderFunctionType_tblSDKHeaderType_Type", "tblSDKHeaderFunctionType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderFunctionType> tblSDKHeaderFunctionTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderFunctionType_tblSDKHeaderType_Type", "tblSDKHeaderFunctionType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderFunctionType> tblSDKHeaderFunctionTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunctionType_tblSDKHeaderType_Type", "tblSDKHeaderFunctionType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunctionType_tblSDKHeaderType_Type", "tblSDKHeaderFunctionType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunctionType_tblSDKHeaderType_Type", "tblSDKHeaderFunctionType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderFunctionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunctionType_tblSDKHeaderType_Type", "tblSDKHeaderFunctionType", value);
                 }
             }
         }
@@ -356,18 +356,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderInjectedClassNameType_tblSDKHeaderType_Type", "tblSDKHeaderInjectedClassNameType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderInjectedClassNameType> tblSDKHeaderInjectedClassNameTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderInjectedClassNameType_tblSDKHeaderType_Type", "tblSDKHeaderInjectedClassNameType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderInjectedClassNameType> tblSDKHeaderInjectedClassNameTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderInjectedClassNameType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderInjectedClassNameType_tblSDKHeaderType_Type", "tblSDKHeaderInjectedClassNameType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderInjectedClassNameType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderInjectedClassNameType_tblSDKHeaderType_Type", "tblSDKHeaderInjectedClassNameType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderInjectedClassNameType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderInjectedClassNameType_tblSDKHeaderType_Type", "tblSDKHeaderInjectedClassNameType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderInjectedClassNameType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderInjectedClassNameType_tblSDKHeaderType_Type", "tblSDKHeaderInjectedClassNameType", value);
                 }
             }
         }
@@ -378,18 +378,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderMemberPointerType_tblSDKHeaderType_Type", "tblSDKHeaderMemberPointerType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderMemberPointerType> tblSDKHeaderMemberPointerTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderMemberPointerType_tblSDKHeaderType_Type", "tblSDKHeaderMemberPointerType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderMemberPointerType> tblSDKHeaderMemberPointerTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderMemberPointerType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderType_Type", "tblSDKHeaderMemberPointerType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderMemberPointerType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderType_Type", "tblSDKHeaderMemberPointerType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderMemberPointerType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderType_Type", "tblSDKHeaderMemberPointerType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderMemberPointerType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderMemberPointerType_tblSDKHeaderType_Type", "tblSDKHeaderMemberPointerType", value);
                 }
             }
         }
@@ -400,18 +400,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderPackExpansionType_tblSDKHeaderType_Type", "tblSDKHeaderPackExpansionType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderPackExpansionType> tblSDKHeaderPackExpansionTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderPackExpansionType_tblSDKHeaderType_Type", "tblSDKHeaderPackExpansionType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderPackExpansionType> tblSDKHeaderPackExpansionTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderPackExpansionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPackExpansionType_tblSDKHeaderType_Type", "tblSDKHeaderPackExpansionType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderPackExpansionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPackExpansionType_tblSDKHeaderType_Type", "tblSDKHeaderPackExpansionType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderPackExpansionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPackExpansionType_tblSDKHeaderType_Type", "tblSDKHeaderPackExpansionType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderPackExpansionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPackExpansionType_tblSDKHeaderType_Type", "tblSDKHeaderPackExpansionType", value);
                 }
             }
         }
@@ -422,18 +422,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderPointerType_tblSDKHeaderType_Type", "tblSDKHeaderPointerType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderPointerType> tblSDKHeaderPointerTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderPointerType_tblSDKHeaderType_Type", "tblSDKHeaderPointerType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderPointerType> tblSDKHeaderPointerTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderPointerType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPointerType_tblSDKHeaderType_Type", "tblSDKHeaderPointerType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderPointerType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPointerType_tblSDKHeaderType_Type", "tblSDKHeaderPointerType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderPointerType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPointerType_tblSDKHeaderType_Type", "tblSDKHeaderPointerType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderPointerType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPointerType_tblSDKHeaderType_Type", "tblSDKHeaderPointerType", value);
                 }
             }
         }
@@ -444,18 +444,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderQualifiedType_tblSDKHeaderType_Type", "tblSDKHeaderQualifiedType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderQualifiedType> tblSDKHeaderQualifiedTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderQualifiedType_tblSDKHeaderType_Type", "tblSDKHeaderQualifiedType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderQualifiedType> tblSDKHeaderQualifiedTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderQualifiedType_tblSDKHeaderType_Type", "tblSDKHeaderQualifiedType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderQualifiedType_tblSDKHeaderType_Type", "tblSDKHeaderQualifiedType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderQualifiedType_tblSDKHeaderType_Type", "tblSDKHeaderQualifiedType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderQualifiedType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderQualifiedType_tblSDKHeaderType_Type", "tblSDKHeaderQualifiedType", value);
                 }
             }
         }
@@ -466,18 +466,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTagType_tblSDKHeaderType_Type", "tblSDKHeaderTagType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTagType> tblSDKHeaderTagTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTagType_tblSDKHeaderType_Type", "tblSDKHeaderTagType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTagType> tblSDKHeaderTagTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTagType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTagType_tblSDKHeaderType_Type", "tblSDKHeaderTagType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTagType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTagType_tblSDKHeaderType_Type", "tblSDKHeaderTagType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTagType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTagType_tblSDKHeaderType_Type", "tblSDKHeaderTagType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTagType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTagType_tblSDKHeaderType_Type", "tblSDKHeaderTagType", value);
                 }
             }
         }
@@ -488,18 +488,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateParameterSubstitutionType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterSubstitutionType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateParameterSubstitutionType> tblSDKHeaderTemplateParameterSubstitutionTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateParameterSubstitutionType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterSubstitutionType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateParameterSubstitutionType> tblSDKHeaderTemplateParameterSubstitutionTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateParameterSubstitutionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameterSubstitutionType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterSubstitutionType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateParameterSubstitutionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameterSubstitutionType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterSubstitutionType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateParameterSubstitutionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameterSubstitutionType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterSubstitutionType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateParameterSubstitutionType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameterSubstitutionType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterSubstitutionType", value);
                 }
             }
         }
@@ -510,18 +510,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateParameterType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateParameterType> tblSDKHeaderTemplateParameterTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateParameterType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateParameterType> tblSDKHeaderTemplateParameterTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateParameterType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameterType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateParameterType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameterType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateParameterType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameterType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateParameterType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameterType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateParameterType", value);
                 }
             }
         }
@@ -532,18 +532,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateSpecializationType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateSpecializationType> tblSDKHeaderTemplateSpecializationTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateSpecializationType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateSpecializationType> tblSDKHeaderTemplateSpecializationTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateSpecializationType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateSpecializationType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateSpecializationType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderType_Type", "tblSDKHeaderTemplateSpecializationType", value);
                 }
             }
         }
@@ -554,18 +554,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTypedefType_tblSDKHeaderType_Type", "tblSDKHeaderTypedefType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTypedefType> tblSDKHeaderTypedefTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTypedefType_tblSDKHeaderType_Type", "tblSDKHeaderTypedefType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTypedefType> tblSDKHeaderTypedefTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTypedefType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypedefType_tblSDKHeaderType_Type", "tblSDKHeaderTypedefType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTypedefType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypedefType_tblSDKHeaderType_Type", "tblSDKHeaderTypedefType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTypedefType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypedefType_tblSDKHeaderType_Type", "tblSDKHeaderTypedefType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTypedefType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypedefType_tblSDKHeaderType_Type", "tblSDKHeaderTypedefType", value);
                 }
             }
         }
@@ -576,18 +576,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderUnaryTransformType_tblSDKHeaderType_Type", "tblSDKHeaderUnaryTransformType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderUnaryTransformType> tblSDKHeaderUnaryTransformTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderUnaryTransformType_tblSDKHeaderType_Type", "tblSDKHeaderUnaryTransformType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderUnaryTransformType> tblSDKHeaderUnaryTransformTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderUnaryTransformType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderUnaryTransformType_tblSDKHeaderType_Type", "tblSDKHeaderUnaryTransformType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderUnaryTransformType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderUnaryTransformType_tblSDKHeaderType_Type", "tblSDKHeaderUnaryTransformType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderUnaryTransformType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderUnaryTransformType_tblSDKHeaderType_Type", "tblSDKHeaderUnaryTransformType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderUnaryTransformType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderUnaryTransformType_tblSDKHeaderType_Type", "tblSDKHeaderUnaryTransformType", value);
                 }
             }
         }
@@ -598,18 +598,18 @@ namespace SDKInterfaceLibrary.Entities {
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVectorType_tblSDKHeaderType_Type", "tblSDKHeaderVectorType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderVectorType> tblSDKHeaderVectorTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVectorType_tblSDKHeaderType_Type", "tblSDKHeaderVectorType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderVectorType> tblSDKHeaderVectorTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVectorType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVectorType_tblSDKHeaderType_Type", "tblSDKHeaderVectorType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVectorType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVectorType_tblSDKHeaderType_Type", "tblSDKHeaderVectorType");
             }
             set
             {
                 if((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVectorType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVectorType_tblSDKHeaderType_Type", "tblSDKHeaderVectorType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVectorType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVectorType_tblSDKHeaderType_Type", "tblSDKHeaderVectorType", value);
                 }
             }
         }

@@ -7,10 +7,10 @@ namespace SDKInterfaceLibrary.Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderBlockContentComment")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderBlockContentComment")]
     [Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class tblSDKHeaderBlockContentComment : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderBlockContentComment : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +36,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid BlockContentCommentId
         {
@@ -51,7 +51,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnBlockContentCommentIdChanging(value);
                     ReportPropertyChanging("BlockContentCommentId");
-                    _BlockContentCommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BlockContentCommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BlockContentCommentId");
                     OnBlockContentCommentIdChanged();
                 }
@@ -68,7 +68,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -81,7 +81,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -97,7 +97,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> CommentId
         {
@@ -110,7 +110,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnCommentIdChanging(value);
                 ReportPropertyChanging("CommentId");
-                _CommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CommentId");
                 OnCommentIdChanged();
             }
@@ -126,7 +126,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> OwningCommentId
         {
@@ -139,7 +139,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnOwningCommentIdChanging(value);
                 ReportPropertyChanging("OwningCommentId");
-                _OwningCommentId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OwningCommentId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OwningCommentId");
                 OnOwningCommentIdChanged();
             }
@@ -156,20 +156,20 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockConte" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockConte" +
             "ntComment_BlockContentComment", "tblSDKHeaderBlockCommandComment")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderBlockCommandComment> tblSDKHeaderBlockCommandComments
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderBlockCommandComment> tblSDKHeaderBlockCommandComments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComm" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComm" +
                         "ent_BlockContentComment", "tblSDKHeaderBlockCommandComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComm" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderBlockCommandComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockCommandComment_tblSDKHeaderBlockContentComm" +
                             "ent_BlockContentComment", "tblSDKHeaderBlockCommandComment", value);
                 }
             }
@@ -180,17 +180,17 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Comment", "tblSDKHeaderComment")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Comment", "tblSDKHeaderComment")]
         public tblSDKHeaderComment tblSDKHeaderComment
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Commen" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Commen" +
                         "t", "tblSDKHeaderComment").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Commen" +
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Commen" +
                         "t", "tblSDKHeaderComment").Value = value;
             }
         }
@@ -199,18 +199,18 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderComment> tblSDKHeaderCommentReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderComment> tblSDKHeaderCommentReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Commen" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Commen" +
                         "t", "tblSDKHeaderComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Commen" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Commen" +
                             "t", "tblSDKHeaderComment", value);
                 }
             }
@@ -221,18 +221,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_OwningComme" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_OwningComme" +
             "nt", "tblSDKHeaderComment")]
         public tblSDKHeaderComment tblSDKHeaderComment1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Owning" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Owning" +
                         "Comment", "tblSDKHeaderComment").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Owning" +
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Owning" +
                         "Comment", "tblSDKHeaderComment").Value = value;
             }
         }
@@ -241,18 +241,18 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderComment> tblSDKHeaderComment1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderComment> tblSDKHeaderComment1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Owning" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Owning" +
                         "Comment", "tblSDKHeaderComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Owning" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderComment_Owning" +
                             "Comment", "tblSDKHeaderComment", value);
                 }
             }
@@ -263,16 +263,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockContentComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBlockContentComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -280,17 +280,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBlockContentComment_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -300,19 +300,19 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationProperty("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParagraphComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderParagraphComment")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderParagraphComment> tblSDKHeaderParagraphComments
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationProperty("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParagraphComment_tblSDKHeaderBlockContentComment_BlockContentComment", "tblSDKHeaderParagraphComment")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderParagraphComment> tblSDKHeaderParagraphComments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParagraphComment_tblSDKHeaderBlockContentC" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParagraphComment_tblSDKHeaderBlockContentC" +
                         "omment_BlockContentComment", "tblSDKHeaderParagraphComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParagraphComment_tblSDKHeaderBlockContentC" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderParagraphComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParagraphComment_tblSDKHeaderBlockContentC" +
                             "omment_BlockContentComment", "tblSDKHeaderParagraphComment", value);
                 }
             }

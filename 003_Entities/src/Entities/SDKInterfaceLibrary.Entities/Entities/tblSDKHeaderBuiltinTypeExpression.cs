@@ -7,10 +7,10 @@ namespace SDKInterfaceLibrary.Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderBuiltinTypeExpression")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderBuiltinTypeExpression")]
     [Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class tblSDKHeaderBuiltinTypeExpression : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderBuiltinTypeExpression : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -36,7 +36,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false, EntityKeyProperty=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid BuiltinTypeExpressionId
         {
@@ -51,7 +51,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnBuiltinTypeExpressionIdChanging(value);
                     ReportPropertyChanging("BuiltinTypeExpressionId");
-                    _BuiltinTypeExpressionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _BuiltinTypeExpressionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("BuiltinTypeExpressionId");
                     OnBuiltinTypeExpressionIdChanged();
                 }
@@ -68,7 +68,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -81,7 +81,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -97,7 +97,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> ExpressionId
         {
@@ -110,7 +110,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnExpressionIdChanging(value);
                 ReportPropertyChanging("ExpressionId");
-                _ExpressionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExpressionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExpressionId");
                 OnExpressionIdChanged();
             }
@@ -127,18 +127,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderExpression_Expre" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderExpression_Expre" +
             "ssion", "tblSDKHeaderExpression")]
         public tblSDKHeaderExpression tblSDKHeaderExpression
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderExpression>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderExpression_Expres" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderExpression>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderExpression_Expres" +
                         "sion", "tblSDKHeaderExpression").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderExpression>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderExpression_Expres" +
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderExpression>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderExpression_Expres" +
                         "sion", "tblSDKHeaderExpression").Value = value;
             }
         }
@@ -147,18 +147,18 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderExpression> tblSDKHeaderExpressionReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderExpression> tblSDKHeaderExpressionReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderExpression>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderExpression_Expres" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderExpression>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderExpression_Expres" +
                         "sion", "tblSDKHeaderExpression");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderExpression>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderExpression_Expres" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderExpression>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderExpression_Expres" +
                             "sion", "tblSDKHeaderExpression", value);
                 }
             }
@@ -169,18 +169,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderFile_HeaderFile" +
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderFile_HeaderFile" +
             "", "tblSDKHeaderFile")]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderFile_HeaderFil" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderFile_HeaderFil" +
                         "e", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderFile_HeaderFil" +
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderFile_HeaderFil" +
                         "e", "tblSDKHeaderFile").Value = value;
             }
         }
@@ -189,18 +189,18 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderFile_HeaderFil" +
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderFile_HeaderFil" +
                         "e", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderFile_HeaderFil" +
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderBuiltinTypeExpression_tblSDKHeaderFile_HeaderFil" +
                             "e", "tblSDKHeaderFile", value);
                 }
             }

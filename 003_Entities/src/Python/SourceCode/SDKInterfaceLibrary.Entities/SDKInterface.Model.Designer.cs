@@ -6,10 +6,10 @@ namespace SDKInterfaceLibrary.Entities
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderTemplate")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderTemplate")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public partial class tblSDKHeaderTemplate : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderTemplate : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new tblSDKHeaderTemplate object.
@@ -28,7 +28,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid TemplateId
         {
@@ -42,7 +42,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnTemplateIdChanging(value);
                     ReportPropertyChanging("TemplateId");
-                    _TemplateId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TemplateId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TemplateId");
                     OnTemplateIdChanged();
                 }
@@ -55,7 +55,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -67,7 +67,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -79,7 +79,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> DeclarationId
         {
@@ -91,7 +91,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnDeclarationIdChanging(value);
                 ReportPropertyChanging("DeclarationId");
-                _DeclarationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DeclarationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DeclarationId");
                 OnDeclarationIdChanged();
             }
@@ -103,7 +103,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Guid> TemplateDeclarationId
         {
@@ -115,7 +115,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnTemplateDeclarationIdChanging(value);
                 ReportPropertyChanging("TemplateDeclarationId");
-                _TemplateDeclarationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _TemplateDeclarationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("TemplateDeclarationId");
                 OnTemplateDeclarationIdChanged();
             }
@@ -127,7 +127,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long LocationIdentifier
         {
@@ -139,7 +139,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLocationIdentifierChanging(value);
                 ReportPropertyChanging("LocationIdentifier");
-                _LocationIdentifier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationIdentifier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationIdentifier");
                 OnLocationIdentifierChanged();
             }
@@ -156,18 +156,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderClassTemplate")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderClassTemplate> tblSDKHeaderClassTemplates
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderClassTemplate")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderClassTemplate> tblSDKHeaderClassTemplates
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderClassTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderClassTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderClassTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderClassTemplate");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderClassTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderClassTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderClassTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderClassTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderClassTemplate", value);
                 }
             }
         }
@@ -178,16 +178,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration")]
         public tblSDKHeaderDeclaration tblSDKHeaderDeclaration
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration").Value = value;
             }
         }
         /// <summary>
@@ -195,17 +195,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderDeclaration> tblSDKHeaderDeclarationReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderDeclaration> tblSDKHeaderDeclarationReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclaration", value);
                 }
             }
         }
@@ -216,16 +216,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderDeclaration")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderDeclaration")]
         public tblSDKHeaderDeclaration tblSDKHeaderDeclaration1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderDeclaration").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderDeclaration").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderDeclaration").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderDeclaration").Value = value;
             }
         }
         /// <summary>
@@ -233,17 +233,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderDeclaration> tblSDKHeaderDeclaration1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderDeclaration> tblSDKHeaderDeclaration1Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderDeclaration");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderDeclaration");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderDeclaration", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderDeclaration", value);
                 }
             }
         }
@@ -254,16 +254,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -271,17 +271,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -292,18 +292,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderFunctionTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderFunctionTemplate")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderFunctionTemplate> tblSDKHeaderFunctionTemplates
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderFunctionTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderFunctionTemplate")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderFunctionTemplate> tblSDKHeaderFunctionTemplates
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderFunctionTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunctionTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderFunctionTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderFunctionTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunctionTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderFunctionTemplate");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderFunctionTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunctionTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderFunctionTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderFunctionTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunctionTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderFunctionTemplate", value);
                 }
             }
         }
@@ -314,18 +314,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateSpecializationType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateSpecializationType> tblSDKHeaderTemplateSpecializationTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateSpecializationType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateSpecializationType> tblSDKHeaderTemplateSpecializationTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateSpecializationType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateSpecializationType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateSpecializationType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateSpecializationType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateSpecializationType_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateSpecializationType", value);
                 }
             }
         }
@@ -336,18 +336,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateTemplateParameter")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateTemplateParameter> tblSDKHeaderTemplateTemplateParameters
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateTemplateParameter")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateTemplateParameter> tblSDKHeaderTemplateTemplateParameters
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateTemplateParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateTemplateParameter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateTemplateParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateTemplateParameter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateTemplateParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateTemplateParameter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateTemplateParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateTemplateParameter_tblSDKHeaderTemplate_Template", "tblSDKHeaderTemplateTemplateParameter", value);
                 }
             }
         }
@@ -358,18 +358,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTypeAlias_tblSDKHeaderTemplate_DescribedAliasTemplate", "tblSDKHeaderTypeAlias")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTypeAlia> tblSDKHeaderTypeAlias
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTypeAlias_tblSDKHeaderTemplate_DescribedAliasTemplate", "tblSDKHeaderTypeAlias")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTypeAlia> tblSDKHeaderTypeAlias
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTypeAlia>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeAlias_tblSDKHeaderTemplate_DescribedAliasTemplate", "tblSDKHeaderTypeAlias");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTypeAlia>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeAlias_tblSDKHeaderTemplate_DescribedAliasTemplate", "tblSDKHeaderTypeAlias");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTypeAlia>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeAlias_tblSDKHeaderTemplate_DescribedAliasTemplate", "tblSDKHeaderTypeAlias", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTypeAlia>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeAlias_tblSDKHeaderTemplate_DescribedAliasTemplate", "tblSDKHeaderTypeAlias", value);
                 }
             }
         }
@@ -380,18 +380,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTypeAliasTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTypeAliasTemplate")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTypeAliasTemplate> tblSDKHeaderTypeAliasTemplates
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTypeAliasTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTypeAliasTemplate")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTypeAliasTemplate> tblSDKHeaderTypeAliasTemplates
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTypeAliasTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeAliasTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTypeAliasTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTypeAliasTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeAliasTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTypeAliasTemplate");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTypeAliasTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeAliasTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTypeAliasTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTypeAliasTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeAliasTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderTypeAliasTemplate", value);
                 }
             }
         }
@@ -402,18 +402,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderVarTemplate")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderVarTemplate> tblSDKHeaderVarTemplates
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderVarTemplate")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderVarTemplate> tblSDKHeaderVarTemplates
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVarTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderVarTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVarTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderVarTemplate");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVarTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderVarTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVarTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVarTemplate_tblSDKHeaderTemplate_Template", "tblSDKHeaderVarTemplate", value);
                 }
             }
         }

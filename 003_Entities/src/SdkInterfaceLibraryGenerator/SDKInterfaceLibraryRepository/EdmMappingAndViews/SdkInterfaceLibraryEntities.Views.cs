@@ -3,7 +3,7 @@ namespace Edm_EntityMappingGeneratedViews
     using System;
     using System.Collections.Generic;
     
-    public sealed partial class ViewsForBaseEntitySets2E022C94ABDFB2664490A191368559063EDCCF6FFD9F658A002958972ADE0056 : System.Data.Mapping.EntityViewContainer
+    public sealed partial class ViewsForBaseEntitySets2E022C94ABDFB2664490A191368559063EDCCF6FFD9F658A002958972ADE0056 : System.Data.Entity.Core.Mapping.EntityViewContainer
     {
         // View_156
         private KeyValuePair<string, string> GetView156()

@@ -5,9 +5,9 @@ namespace SDKInterfaceLibrary.Entities
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderDeclaration")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="SDKInterfaceLibrary.Entities", Name="tblSDKHeaderDeclaration")]
     [global::System.Serializable()]
-    public partial class tblSDKHeaderDeclaration : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class tblSDKHeaderDeclaration : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// Create a new tblSDKHeaderDeclaration object.
@@ -45,7 +45,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid DeclarationId
         {
@@ -59,7 +59,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnDeclarationIdChanging(value);
                     ReportPropertyChanging("DeclarationId");
-                    _DeclarationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _DeclarationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("DeclarationId");
                     OnDeclarationIdChanged();
                 }
@@ -72,7 +72,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid HeaderFileId
         {
@@ -84,7 +84,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -96,7 +96,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> OwningDeclarationId
         {
@@ -108,7 +108,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnOwningDeclarationIdChanging(value);
                 ReportPropertyChanging("OwningDeclarationId");
-                _OwningDeclarationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _OwningDeclarationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("OwningDeclarationId");
                 OnOwningDeclarationIdChanged();
             }
@@ -120,7 +120,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> CompleteDeclarationId
         {
@@ -132,7 +132,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnCompleteDeclarationIdChanging(value);
                 ReportPropertyChanging("CompleteDeclarationId");
-                _CompleteDeclarationId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _CompleteDeclarationId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("CompleteDeclarationId");
                 OnCompleteDeclarationIdChanged();
             }
@@ -144,7 +144,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long LocationIdentifier
         {
@@ -156,7 +156,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLocationIdentifierChanging(value);
                 ReportPropertyChanging("LocationIdentifier");
-                _LocationIdentifier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationIdentifier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationIdentifier");
                 OnLocationIdentifierChanged();
             }
@@ -168,7 +168,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int DefinitionOrder
         {
@@ -180,7 +180,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnDefinitionOrderChanging(value);
                 ReportPropertyChanging("DefinitionOrder");
-                _DefinitionOrder = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DefinitionOrder = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DefinitionOrder");
                 OnDefinitionOrderChanged();
             }
@@ -192,7 +192,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int LineNumberStart
         {
@@ -204,7 +204,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLineNumberStartChanging(value);
                 ReportPropertyChanging("LineNumberStart");
-                _LineNumberStart = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LineNumberStart = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LineNumberStart");
                 OnLineNumberStartChanged();
             }
@@ -216,7 +216,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int LineNumberEnd
         {
@@ -228,7 +228,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLineNumberEndChanging(value);
                 ReportPropertyChanging("LineNumberEnd");
-                _LineNumberEnd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LineNumberEnd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LineNumberEnd");
                 OnLineNumberEndChanged();
             }
@@ -240,7 +240,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsDependent
         {
@@ -252,7 +252,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsDependentChanging(value);
                 ReportPropertyChanging("IsDependent");
-                _IsDependent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDependent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDependent");
                 OnIsDependentChanged();
             }
@@ -264,7 +264,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsImplicit
         {
@@ -276,7 +276,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsImplicitChanging(value);
                 ReportPropertyChanging("IsImplicit");
-                _IsImplicit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsImplicit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsImplicit");
                 OnIsImplicitChanged();
             }
@@ -288,7 +288,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsIncomplete
         {
@@ -300,7 +300,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsIncompleteChanging(value);
                 ReportPropertyChanging("IsIncomplete");
-                _IsIncomplete = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsIncomplete = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsIncomplete");
                 OnIsIncompleteChanged();
             }
@@ -312,7 +312,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Kind
         {
@@ -324,7 +324,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnKindChanging(value);
                 ReportPropertyChanging("Kind");
-                _Kind = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Kind = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Kind");
                 OnKindChanged();
             }
@@ -336,7 +336,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string USR
         {
@@ -348,7 +348,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnUSRChanging(value);
                 ReportPropertyChanging("USR");
-                _USR = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _USR = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("USR");
                 OnUSRChanged();
             }
@@ -360,7 +360,7 @@ namespace SDKInterfaceLibrary.Entities
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Name
         {
@@ -372,7 +372,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnNameChanging(value);
                 ReportPropertyChanging("Name");
-                _Name = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Name = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Name");
                 OnNameChanged();
             }
@@ -391,18 +391,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderAccessSpecifierDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderAccessSpecifierDecl")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderAccessSpecifierDecl> tblSDKHeaderAccessSpecifierDecls
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderAccessSpecifierDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderAccessSpecifierDecl")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderAccessSpecifierDecl> tblSDKHeaderAccessSpecifierDecls
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderAccessSpecifierDecl>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderAccessSpecifierDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderAccessSpecifierDecl");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderAccessSpecifierDecl>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderAccessSpecifierDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderAccessSpecifierDecl");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderAccessSpecifierDecl>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderAccessSpecifierDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderAccessSpecifierDecl", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderAccessSpecifierDecl>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderAccessSpecifierDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderAccessSpecifierDecl", value);
                 }
             }
         }
@@ -413,18 +413,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderComment_tblSDKHeaderDeclaration_ParentDeclaration", "tblSDKHeaderComment")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderComment> tblSDKHeaderComments
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderComment_tblSDKHeaderDeclaration_ParentDeclaration", "tblSDKHeaderComment")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderComment> tblSDKHeaderComments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderComment_tblSDKHeaderDeclaration_ParentDeclaration", "tblSDKHeaderComment");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderComment_tblSDKHeaderDeclaration_ParentDeclaration", "tblSDKHeaderComment");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderComment_tblSDKHeaderDeclaration_ParentDeclaration", "tblSDKHeaderComment", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderComment>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderComment_tblSDKHeaderDeclaration_ParentDeclaration", "tblSDKHeaderComment", value);
                 }
             }
         }
@@ -435,18 +435,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration1")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderDeclaration> tblSDKHeaderDeclaration1
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration1")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderDeclaration> tblSDKHeaderDeclaration1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration1");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration1");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration1", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration1", value);
                 }
             }
         }
@@ -457,16 +457,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration")]
         public tblSDKHeaderDeclaration tblSDKHeaderDeclaration2
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration").Value = value;
             }
         }
         /// <summary>
@@ -474,17 +474,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderDeclaration> tblSDKHeaderDeclaration2Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderDeclaration> tblSDKHeaderDeclaration2Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_CompleteDeclaration", "tblSDKHeaderDeclaration", value);
                 }
             }
         }
@@ -495,18 +495,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration1")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderDeclaration> tblSDKHeaderDeclaration11
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration1")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderDeclaration> tblSDKHeaderDeclaration11
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration1");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration1");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration1", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration1", value);
                 }
             }
         }
@@ -517,16 +517,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration")]
         public tblSDKHeaderDeclaration tblSDKHeaderDeclaration3
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration").Value = value;
             }
         }
         /// <summary>
@@ -534,17 +534,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderDeclaration> tblSDKHeaderDeclaration3Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderDeclaration> tblSDKHeaderDeclaration3Reference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderDeclaration>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderDeclaration", value);
                 }
             }
         }
@@ -555,16 +555,16 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclaration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclaration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile")]
         public tblSDKHeaderFile tblSDKHeaderFile
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile").Value = value;
             }
         }
         /// <summary>
@@ -572,17 +572,17 @@ namespace SDKInterfaceLibrary.Entities
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<tblSDKHeaderFile> tblSDKHeaderFileReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<tblSDKHeaderFile>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclaration_tblSDKHeaderFile_HeaderFile", "tblSDKHeaderFile", value);
                 }
             }
         }
@@ -593,18 +593,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclarationContext_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclarationContext")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderDeclarationContext> tblSDKHeaderDeclarationContexts
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderDeclarationContext_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclarationContext")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderDeclarationContext> tblSDKHeaderDeclarationContexts
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclarationContext_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclarationContext");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclarationContext_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclarationContext");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclarationContext_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclarationContext", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderDeclarationContext>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderDeclarationContext_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderDeclarationContext", value);
                 }
             }
         }
@@ -615,18 +615,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumerationItem_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderEnumerationItem")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderEnumerationItem> tblSDKHeaderEnumerationItems
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderEnumerationItem_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderEnumerationItem")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderEnumerationItem> tblSDKHeaderEnumerationItems
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderEnumerationItem>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumerationItem_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderEnumerationItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderEnumerationItem>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumerationItem_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderEnumerationItem");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderEnumerationItem>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumerationItem_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderEnumerationItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderEnumerationItem>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderEnumerationItem_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderEnumerationItem", value);
                 }
             }
         }
@@ -637,18 +637,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderField_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderField")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderField> tblSDKHeaderFields
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderField_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderField")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderField> tblSDKHeaderFields
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderField>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderField_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderField");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderField>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderField_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderField");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderField>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderField_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderField", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderField>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderField_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderField", value);
                 }
             }
         }
@@ -659,18 +659,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFriend")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderFriend> tblSDKHeaderFriends
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFriend")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderFriend> tblSDKHeaderFriends
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderFriend>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFriend");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderFriend>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFriend");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderFriend>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFriend", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderFriend>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFriend", value);
                 }
             }
         }
@@ -681,18 +681,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_FriendDeclaration", "tblSDKHeaderFriend")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderFriend> tblSDKHeaderFriends1
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_FriendDeclaration", "tblSDKHeaderFriend")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderFriend> tblSDKHeaderFriends1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderFriend>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_FriendDeclaration", "tblSDKHeaderFriend");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderFriend>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_FriendDeclaration", "tblSDKHeaderFriend");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderFriend>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_FriendDeclaration", "tblSDKHeaderFriend", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderFriend>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFriend_tblSDKHeaderDeclaration_FriendDeclaration", "tblSDKHeaderFriend", value);
                 }
             }
         }
@@ -703,18 +703,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderFunction_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFunction")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderFunction> tblSDKHeaderFunctions
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderFunction_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFunction")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderFunction> tblSDKHeaderFunctions
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunction_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFunction");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunction_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFunction");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunction_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFunction", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderFunction>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderFunction_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderFunction", value);
                 }
             }
         }
@@ -725,18 +725,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderParameter")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderParameter> tblSDKHeaderParameters
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderParameter")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderParameter> tblSDKHeaderParameters
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderParameter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderParameter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderParameter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderParameter", value);
                 }
             }
         }
@@ -747,18 +747,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderPreprocessedEntity_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderPreprocessedEntity")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderPreprocessedEntity> tblSDKHeaderPreprocessedEntities
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderPreprocessedEntity_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderPreprocessedEntity")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderPreprocessedEntity> tblSDKHeaderPreprocessedEntities
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderPreprocessedEntity>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPreprocessedEntity_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderPreprocessedEntity");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderPreprocessedEntity>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPreprocessedEntity_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderPreprocessedEntity");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderPreprocessedEntity>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPreprocessedEntity_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderPreprocessedEntity", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderPreprocessedEntity>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderPreprocessedEntity_tblSDKHeaderDeclaration_OwningDeclaration", "tblSDKHeaderPreprocessedEntity", value);
                 }
             }
         }
@@ -769,18 +769,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderStatement_tblSDKHeaderDeclaration_DeclDeclaration", "tblSDKHeaderStatement")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderStatement> tblSDKHeaderStatements
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderStatement_tblSDKHeaderDeclaration_DeclDeclaration", "tblSDKHeaderStatement")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderStatement> tblSDKHeaderStatements
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderStatement>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderStatement_tblSDKHeaderDeclaration_DeclDeclaration", "tblSDKHeaderStatement");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderStatement>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderStatement_tblSDKHeaderDeclaration_DeclDeclaration", "tblSDKHeaderStatement");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderStatement>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderStatement_tblSDKHeaderDeclaration_DeclDeclaration", "tblSDKHeaderStatement", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderStatement>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderStatement_tblSDKHeaderDeclaration_DeclDeclaration", "tblSDKHeaderStatement", value);
                 }
             }
         }
@@ -791,18 +791,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTagType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTagType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTagType> tblSDKHeaderTagTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTagType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTagType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTagType> tblSDKHeaderTagTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTagType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTagType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTagType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTagType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTagType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTagType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTagType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTagType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTagType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTagType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTagType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTagType", value);
                 }
             }
         }
@@ -813,18 +813,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplate")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplate> tblSDKHeaderTemplates
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplate")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplate> tblSDKHeaderTemplates
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplate");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplate", value);
                 }
             }
         }
@@ -835,18 +835,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderTemplate")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplate> tblSDKHeaderTemplates1
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderTemplate")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplate> tblSDKHeaderTemplates1
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderTemplate");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderTemplate");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderTemplate", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplate>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplate_tblSDKHeaderDeclaration_TemplateDeclaration", "tblSDKHeaderTemplate", value);
                 }
             }
         }
@@ -857,18 +857,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateArgument_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateArgument")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateArgument> tblSDKHeaderTemplateArguments
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateArgument_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateArgument")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateArgument> tblSDKHeaderTemplateArguments
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateArgument>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateArgument_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateArgument");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateArgument>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateArgument_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateArgument");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateArgument>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateArgument_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateArgument", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateArgument>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateArgument_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateArgument", value);
                 }
             }
         }
@@ -879,18 +879,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateParameter")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateParameter> tblSDKHeaderTemplateParameters
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTemplateParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateParameter")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTemplateParameter> tblSDKHeaderTemplateParameters
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateParameter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTemplateParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateParameter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateParameter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTemplateParameter>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTemplateParameter_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTemplateParameter", value);
                 }
             }
         }
@@ -901,18 +901,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTypeDefNameDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypeDefNameDecl")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTypeDefNameDecl> tblSDKHeaderTypeDefNameDecls
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTypeDefNameDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypeDefNameDecl")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTypeDefNameDecl> tblSDKHeaderTypeDefNameDecls
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTypeDefNameDecl>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeDefNameDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypeDefNameDecl");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTypeDefNameDecl>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeDefNameDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypeDefNameDecl");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTypeDefNameDecl>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeDefNameDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypeDefNameDecl", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTypeDefNameDecl>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypeDefNameDecl_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypeDefNameDecl", value);
                 }
             }
         }
@@ -923,18 +923,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTypedefType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypedefType")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderTypedefType> tblSDKHeaderTypedefTypes
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderTypedefType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypedefType")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderTypedefType> tblSDKHeaderTypedefTypes
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTypedefType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypedefType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypedefType");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderTypedefType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypedefType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypedefType");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTypedefType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypedefType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypedefType", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderTypedefType>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderTypedefType_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderTypedefType", value);
                 }
             }
         }
@@ -945,18 +945,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVariable_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVariable")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderVariable> tblSDKHeaderVariables
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVariable_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVariable")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderVariable> tblSDKHeaderVariables
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVariable>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVariable_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVariable");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVariable>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVariable_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVariable");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVariable>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVariable_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVariable", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVariable>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVariable_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVariable", value);
                 }
             }
         }
@@ -967,18 +967,18 @@ namespace SDKInterfaceLibrary.Entities
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVTableComponent_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVTableComponent")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblSDKHeaderVTableComponent> tblSDKHeaderVTableComponents
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("SDKInterfaceLibrary.Entities", "FK_tblSDKHeaderVTableComponent_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVTableComponent")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblSDKHeaderVTableComponent> tblSDKHeaderVTableComponents
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVTableComponent>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVTableComponent_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVTableComponent");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblSDKHeaderVTableComponent>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVTableComponent_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVTableComponent");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVTableComponent>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVTableComponent_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVTableComponent", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblSDKHeaderVTableComponent>("SDKInterfaceLibrary.Entities.FK_tblSDKHeaderVTableComponent_tblSDKHeaderDeclaration_Declaration", "tblSDKHeaderVTableComponent", value);
                 }
             }
         }

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using System.Data.Mapping;
+using System.Data.Entity.Core.Mapping;
 
 namespace Edm_EntityMappingGeneratedViews
 {

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -36,7 +36,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnCallExprIdChanging(value);
                     ReportPropertyChanging("CallExprId");
-                    _CallExprId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CallExprId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CallExprId");
                     OnCallExprIdChanged();
                 }
@@ -63,7 +63,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -89,7 +89,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnExpressionIdChanging(value);
                 ReportPropertyChanging("ExpressionId");
-                _ExpressionId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExpressionId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExpressionId");
                 OnExpressionIdChanged();
             }

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.Objects.DataClasses;
+using System.Data.Entity.Core.EntityClient;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
@@ -47,7 +47,7 @@ namespace SDKInterfaceLibrary.Entities
                 {
                     OnClassIdChanging(value);
                     ReportPropertyChanging("ClassId");
-                    _ClassId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ClassId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ClassId");
                     OnClassIdChanged();
                 }
@@ -74,7 +74,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHeaderFileIdChanging(value);
                 ReportPropertyChanging("HeaderFileId");
-                _HeaderFileId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HeaderFileId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HeaderFileId");
                 OnHeaderFileIdChanged();
             }
@@ -100,7 +100,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnDeclarationContextIdChanging(value);
                 ReportPropertyChanging("DeclarationContextId");
-                _DeclarationContextId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DeclarationContextId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DeclarationContextId");
                 OnDeclarationContextIdChanged();
             }
@@ -126,7 +126,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLayoutClassLayoutIdChanging(value);
                 ReportPropertyChanging("LayoutClassLayoutId");
-                _LayoutClassLayoutId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LayoutClassLayoutId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LayoutClassLayoutId");
                 OnLayoutClassLayoutIdChanged();
             }
@@ -152,7 +152,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnLocationIdentifierChanging(value);
                 ReportPropertyChanging("LocationIdentifier");
-                _LocationIdentifier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationIdentifier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationIdentifier");
                 OnLocationIdentifierChanged();
             }
@@ -178,7 +178,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnClassNameChanging(value);
                 ReportPropertyChanging("ClassName");
-                _ClassName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _ClassName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("ClassName");
                 OnClassNameChanged();
             }
@@ -204,7 +204,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHasNonTrivialCopyConstructorChanging(value);
                 ReportPropertyChanging("HasNonTrivialCopyConstructor");
-                _HasNonTrivialCopyConstructor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasNonTrivialCopyConstructor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasNonTrivialCopyConstructor");
                 OnHasNonTrivialCopyConstructorChanged();
             }
@@ -230,7 +230,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHasNonTrivialDefaultConstructorChanging(value);
                 ReportPropertyChanging("HasNonTrivialDefaultConstructor");
-                _HasNonTrivialDefaultConstructor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasNonTrivialDefaultConstructor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasNonTrivialDefaultConstructor");
                 OnHasNonTrivialDefaultConstructorChanged();
             }
@@ -256,7 +256,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnHasNonTrivialDestructorChanging(value);
                 ReportPropertyChanging("HasNonTrivialDestructor");
-                _HasNonTrivialDestructor = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _HasNonTrivialDestructor = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("HasNonTrivialDestructor");
                 OnHasNonTrivialDestructorChanged();
             }
@@ -282,7 +282,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsAbstractChanging(value);
                 ReportPropertyChanging("IsAbstract");
-                _IsAbstract = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsAbstract = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsAbstract");
                 OnIsAbstractChanged();
             }
@@ -308,7 +308,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsDynamicChanging(value);
                 ReportPropertyChanging("IsDynamic");
-                _IsDynamic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsDynamic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsDynamic");
                 OnIsDynamicChanged();
             }
@@ -334,7 +334,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsExternCContextChanging(value);
                 ReportPropertyChanging("IsExternCContext");
-                _IsExternCContext = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsExternCContext = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsExternCContext");
                 OnIsExternCContextChanged();
             }
@@ -360,7 +360,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsPODChanging(value);
                 ReportPropertyChanging("IsPOD");
-                _IsPOD = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsPOD = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsPOD");
                 OnIsPODChanged();
             }
@@ -386,7 +386,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsPolymorphicChanging(value);
                 ReportPropertyChanging("IsPolymorphic");
-                _IsPolymorphic = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsPolymorphic = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsPolymorphic");
                 OnIsPolymorphicChanged();
             }
@@ -412,7 +412,7 @@ namespace SDKInterfaceLibrary.Entities
             {
                 OnIsUnionChanging(value);
                 ReportPropertyChanging("IsUnion");
-                _IsUnion = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsUnion = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsUnion");
                 OnIsUnionChanged();
             }

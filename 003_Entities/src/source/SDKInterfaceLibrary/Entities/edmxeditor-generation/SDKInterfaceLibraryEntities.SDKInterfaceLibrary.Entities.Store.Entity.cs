@@ -2,7 +2,7 @@ namespace Edm_EntityMappingGeneratedViews
 {
     using System;
     using System.Collections.Generic;
-    using System.Data.Mapping;
+    using System.Data.Entity.Core.Mapping;
     
     public sealed partial class ViewsForBaseEntitySets2E022C94ABDFB2664490A191368559063EDCCF6FFD9F658A002958972ADE0056 : EntityViewContainer
     {
