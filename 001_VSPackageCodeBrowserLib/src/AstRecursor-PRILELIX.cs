@@ -1,16 +1,9 @@
 namespace VisualStudioProvider.PRILELIX.Headers
 {
-using DisposableHelpers;
-using CodeInterfaces;
-using CodeInterfaces.Utils;
 using SDKInterfaceLibrary.Entities;
 using System;
 using System.Collections.Generic;
 using Utils;
-using VisualStudioProvider.TreeWalker.Header;
-using VisualStudioProvider.GeneratedVisitor.Headers;
-using VisualStudioProvider.ClassTemplates.Headers;
-using VisualStudioProvider.PRILELIX.Headers;
 
 
 	public static partial class HeaderEntityExtensions

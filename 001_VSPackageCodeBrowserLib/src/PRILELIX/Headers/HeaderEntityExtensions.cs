@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Objects;
 using SDKInterfaceLibrary.Entities;
-using SDKInterfaceLibrary.Enums;
 using Utils;
-using static VisualStudioProvider.PRILELIX.Headers.PRILELIXHeaderFileReader;
 
 
 namespace VisualStudioProvider.PRILELIX.Headers

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Objects;
-using SDKInterfaceLibrary;
 using SDKInterfaceLibrary.Entities;
-using CodeInterfaces.Elements;
 using Utils;
 
 namespace VisualStudioProvider.PRILELIX.Headers

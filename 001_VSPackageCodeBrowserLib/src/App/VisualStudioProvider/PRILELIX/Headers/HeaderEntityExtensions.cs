@@ -87,8 +87,8 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 {
                     DeclarationId = Guid.NewGuid(),
                     HeaderFileId = tblSdkHeaderFile.HeaderFileId,
-                    OwningDeclarationId = declaration.OwningDeclaration.SaveOrGetId($"{nameof(Declaration)}.{nameof(Declaration.OwningDeclarationId)}", tblSdkHeaderFile, noRecurse, true),
-                    CompleteDeclarationId = declaration.CompleteDeclaration.SaveOrGetId($"{nameof(Declaration)}.{nameof(Declaration.CompleteDeclarationId)}", tblSdkHeaderFile, noRecurse, true),
+                    OwningDeclarationId = declaration.OwningDeclaration.SaveOrGetId($"{nameof(Declaration)}.{nameof(tblSDKHeaderDeclaration.OwningDeclarationId)}", tblSdkHeaderFile, noRecurse, true),
+                    CompleteDeclarationId = declaration.CompleteDeclaration.SaveOrGetId($"{nameof(Declaration)}.{nameof(tblSDKHeaderDeclaration.CompleteDeclarationId)}", tblSdkHeaderFile, noRecurse, true),
                     LocationIdentifier = declaration.LocationIdentifier,
                     DefinitionOrder = declaration.DefinitionOrder,
                     LineNumberStart = declaration.LineNumberStart,
@@ -234,7 +234,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                     DeclarationId = Guid.NewGuid(),
                     HeaderFileId = tblSdkHeaderFile.HeaderFileId,
                     OwningDeclarationId = tblOwningSDKHeaderDeclaration.DeclarationId,
-                    CompleteDeclarationId = declaration.CompleteDeclaration.SaveOrGetId($"{nameof(Declaration)}.{nameof(Declaration.CompleteDeclarationId)}", tblSdkHeaderFile, noRecurse, true),
+                    CompleteDeclarationId = declaration.CompleteDeclaration.SaveOrGetId($"{nameof(Declaration)}.{nameof(tblSDKHeaderDeclaration.CompleteDeclarationId)}", tblSdkHeaderFile, noRecurse, true),
                     LocationIdentifier = declaration.LocationIdentifier,
                     DefinitionOrder = declaration.DefinitionOrder,
                     LineNumberStart = declaration.LineNumberStart,
@@ -367,7 +367,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 {
                     DeclarationContextId = Guid.NewGuid(),
                     HeaderFileId = tblSdkHeaderFile.HeaderFileId,
-                    CommentId = declarationContext.Comment.SaveOrGetId($"{nameof(DeclarationContext)}.{nameof(DeclarationContext.CommentId)}", tblSdkHeaderFile, noRecurse, true),
+                    CommentId = declarationContext.Comment.SaveOrGetId($"{nameof(DeclarationContext)}.{nameof(tblSDKHeaderDeclarationContext.CommentId)}", tblSdkHeaderFile, noRecurse, true),
                     LocationIdentifier = declarationContext.LocationIdentifier,
                     Name = declarationContext.Name,
                     IsAnonymous = declarationContext.IsAnonymous,

@@ -51,8 +51,8 @@ namespace VisualStudioProvider.PRILELIX.Headers
                     {
                         FullCommentId = Guid.NewGuid(),
                         HeaderFileId = tblSdkHeaderFile.HeaderFileId,
-                        OwningCommentId = fullComment.OwningComment.SaveOrGetId("FullComment." + nameof(fullComment.OwningCommentId), tblSdkHeaderFile, noRecurse, true),
-                        OwningRawCommentId = fullComment.OwningRawComment.SaveOrGetId("FullComment." + nameof(fullComment.OwningRawCommentId), tblSdkHeaderFile, noRecurse, true),
+                        OwningCommentId = fullComment.OwningComment.SaveOrGetId("FullComment." + nameof(SDKInterfaceLibrary.Entities.tblSDKHeaderFullComment.OwningCommentId), tblSdkHeaderFile, noRecurse, true),
+                        OwningRawCommentId = fullComment.OwningRawComment.SaveOrGetId("FullComment." + nameof(SDKInterfaceLibrary.Entities.tblSDKHeaderFullComment.OwningRawCommentId), tblSdkHeaderFile, noRecurse, true),
                     };
                 });
 
@@ -148,7 +148,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                         FullCommentId = Guid.NewGuid(),
                         HeaderFileId = tblSdkHeaderFile.HeaderFileId,
                         OwningCommentId = tblOwningSDKHeaderComment.CommentId,
-                        OwningRawCommentId = fullComment.OwningRawComment.SaveOrGetId("FullComment." + nameof(fullComment.OwningRawCommentId), tblSdkHeaderFile, noRecurse, true),
+                        OwningRawCommentId = fullComment.OwningRawComment.SaveOrGetId("FullComment." + nameof(SDKInterfaceLibrary.Entities.tblSDKHeaderFullComment.OwningRawCommentId), tblSdkHeaderFile, noRecurse, true),
                     };
                 });
 
@@ -225,7 +225,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                     {
                         FullCommentId = Guid.NewGuid(),
                         HeaderFileId = tblSdkHeaderFile.HeaderFileId,
-                        OwningCommentId = fullComment.OwningComment.SaveOrGetId("FullComment." + nameof(fullComment.OwningCommentId), tblSdkHeaderFile, noRecurse, true),
+                        OwningCommentId = fullComment.OwningComment.SaveOrGetId("FullComment." + nameof(SDKInterfaceLibrary.Entities.tblSDKHeaderFullComment.OwningCommentId), tblSdkHeaderFile, noRecurse, true),
                         OwningRawCommentId = tblOwningSDKHeaderRawComment.RawCommentId,
                     };
                 });

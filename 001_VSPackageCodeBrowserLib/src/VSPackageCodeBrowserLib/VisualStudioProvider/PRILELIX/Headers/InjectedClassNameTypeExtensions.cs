@@ -58,8 +58,8 @@ namespace VisualStudioProvider.PRILELIX.Headers
                     {
                         InjectedClassNameTypeId = Guid.NewGuid(),
                         HeaderFileId = tblSdkHeaderFile.HeaderFileId,
-                        ClassId = injectedClassNameType.Class.SaveOrGetId("InjectedClassNameType." + nameof(injectedClassNameType.ClassId), tblSdkHeaderFile, noRecurse, true),
-                        InjectedSpecializationTypeQualifiedTypeId = injectedClassNameType.InjectedSpecializationType.SaveOrGetId("InjectedClassNameType." + nameof(injectedClassNameType.InjectedSpecializationTypeQualifiedTypeId), tblSdkHeaderFile, noRecurse, true),
+                        ClassId = injectedClassNameType.Class.SaveOrGetId("InjectedClassNameType." + nameof(SDKInterfaceLibrary.Entities.tblSDKHeaderInjectedClassNameType.ClassId), tblSdkHeaderFile, noRecurse, true),
+                        InjectedSpecializationTypeQualifiedTypeId = injectedClassNameType.InjectedSpecializationType.SaveOrGetId("InjectedClassNameType." + nameof(SDKInterfaceLibrary.Entities.tblSDKHeaderInjectedClassNameType.InjectedSpecializationTypeQualifiedTypeId), tblSdkHeaderFile, noRecurse, true),
                     };
                 });
 
