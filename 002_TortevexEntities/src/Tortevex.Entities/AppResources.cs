@@ -18,7 +18,7 @@ namespace Tortevex.Entities
         {
             switch (componentKind)
             {
-                case global::AbstraX.DataAnnotations.UIKind.page:
+                case global::AbstraX.DataAnnotations.UIKind.Page:
                     return new { title = @"Login Page", caption = @"Login" };
             }
 

@@ -112,8 +112,8 @@ namespace Tortevex.Entities
 		public string Predicate { get; set; }
 		public string HtmlContent { get; set; }
 
-		public ICollection<Post> Posts { get; set; }
-		public Post ParentPost { get; set; }
+		public ICollection<Post> Post1 { get; set; }
+		public Post Post2 { get; set; }
 		public User User { get; set; }
 		public ICollection<PostFeedback> PostFeedbacks { get; set; }
 		public ICollection<PostMediaToPost> PostMediaToPosts { get; set; }

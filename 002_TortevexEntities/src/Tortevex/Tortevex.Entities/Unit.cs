@@ -1,6 +1,5 @@
 namespace Tortevex.Entities
 {
-    using AbstraX.Linq;
     using AbstraX.DataAnnotations;
     using System;
     using System.ComponentModel.DataAnnotations;

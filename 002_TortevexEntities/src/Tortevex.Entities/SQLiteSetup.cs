@@ -1,0 +1,18 @@
+namespace Tortevex.Entities
+{
+    using System.Data.Entity;
+    using System.Runtime.CompilerServices;
+    using SDKInterfaceLibrary.Entities;
+
+    // TortevexEntities shares part 003's SQLite provider set-up (EF6 takes one DbConfiguration per process).
+    // It joins when this library is loaded, before the first context, as 003's own does: a
+    // [DbConfigurationType] on the context would make EF build the configuration while 003's loading sets it too.
+    internal static class SQLiteSetup
+    {
+        [ModuleInitializer]
+        internal static void Join()
+        {
+            DbConfiguration.SetConfiguration(new SQLiteConfiguration());
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace AbstraX.DataAnnotations
+{
+    public enum IdentityFieldKind
+    {
+        Key,
+        Claim,
+        Name,
+        Password
+    }
+}

@@ -1,0 +1,7 @@
+namespace AbstraX.DataAnnotations
+{
+    public enum SortDirection
+    {
+        Descending
+    }
+}

@@ -1,0 +1,12 @@
+namespace AbstraX.DataAnnotations
+{
+    public enum UIKind
+    {
+        Page,
+        LoginPage,
+        LandingPage,
+        Menu,
+        Grid,
+        Form
+    }
+}

@@ -1,0 +1,8 @@
+namespace AbstraX.DataAnnotations
+{
+    public enum UILoadKind
+    {
+        DefaultLanding,
+        AuthenticatedLanding
+    }
+}
