@@ -11,9 +11,10 @@ public static class Program
         switch (name)
         {
             case "cppparser": return CppParserExample.Run(rest);
+            case "tortevex": return TortevexExample.Run(rest);
         }
 
-        Console.Error.WriteLine("usage: dotnet run --project examples -- cppparser <folder> <pattern>...");
+        Console.Error.WriteLine("usage: dotnet run --project examples -- cppparser <folder> <pattern>... | tortevex");
         return 2;
     }
 }
