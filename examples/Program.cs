@@ -12,9 +12,10 @@ public static class Program
         {
             case "cppparser": return CppParserExample.Run(rest);
             case "tortevex": return TortevexExample.Run(rest);
+            case "sdkinterfacelibrary": return SdkInterfaceLibraryExample.Run(rest);
         }
 
-        Console.Error.WriteLine("usage: dotnet run --project examples -- cppparser <folder> <pattern>... | tortevex");
+        Console.Error.WriteLine("usage: dotnet run --project examples -- cppparser <folder> <pattern>... | tortevex | sdkinterfacelibrary [file.db]");
         return 2;
     }
 }
