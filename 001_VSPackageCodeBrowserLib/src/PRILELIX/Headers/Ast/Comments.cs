@@ -4,10 +4,14 @@ namespace VisualStudioProvider.PRILELIX.Headers
 {
     public class Comment
     {
+        public string Kind { get; set; }
     }
 
     public class RawComment
     {
+        public string BriefText { get; set; }
+        public string Text { get; set; }
+        public string Kind { get; set; }
     }
 
     public class FullComment : Comment
@@ -24,6 +28,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class ParagraphComment : BlockContentComment
     {
+        public bool IsWhitespace { get; set; }
     }
 
     public class BlockCommandComment : BlockContentComment
@@ -34,6 +39,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class BlockCommandCommentArgument
     {
+        public string Text { get; set; }
     }
 
     public class ParamCommandComment : BlockCommandComment
@@ -49,6 +55,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class VerbatimBlockLineComment : Comment
     {
+        public string Text { get; set; }
     }
 
     public class VerbatimLineComment : BlockCommandComment
@@ -69,5 +76,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class HTMLStartTagCommentAttribute
     {
+        public string Name { get; set; }
+        public string Value { get; set; }
     }
 }

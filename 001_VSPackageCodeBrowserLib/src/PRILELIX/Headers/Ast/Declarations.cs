@@ -38,10 +38,13 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class Namespace : DeclarationContext
     {
+        public bool IsInline { get; set; }
     }
 
     public class Enumeration : DeclarationContext
     {
+        public Type BuiltInType { get; set; }
+        public int EnumIndex { get; set; }
     }
 
     public class Header : Namespace
@@ -132,6 +135,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class VarTemplateSpecialization : Variable
     {
+        public string SpecializationKind { get; set; }
     }
 
     public class AccessSpecifierDecl : Declaration
@@ -141,6 +145,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class Friend : Declaration
     {
+        public Declaration FriendDeclaration { get; set; }
     }
 
     public class TypeDefNameDecl : Declaration
@@ -176,14 +181,21 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class FunctionTemplateSpecialization
     {
+        public Function SpecializedFunction { get; set; }
+        public string SpecializationKind { get; set; }
     }
 
     public class TypeTemplateParameter : Declaration
     {
+        public QualifiedType DefaultArgument { get; set; }
     }
 
     public class NonTypeTemplateParameter : Declaration
     {
+        public Expression DefaultArgument { get; set; }
+        public IntegerValue Position { get; set; }
+        public bool IsExpandedParameterPack { get; set; }
+        public bool IsPackExpansion { get; set; }
     }
 
     public class BaseClassSpecifier
@@ -197,6 +209,11 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class ClassLayout
     {
+        public VTableLayout Layout { get; set; }
+        public string ABI { get; set; }
+        public int Alignment { get; set; }
+        public int DataSize { get; set; }
+        public bool HasOwnVFPtr { get; set; }
     }
 
     public class VTableLayout
@@ -213,9 +230,15 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class PreprocessedEntity
     {
+        public string Kind { get; set; }
+        public string MacroLocation { get; set; }
     }
 
     public class MacroDefinition : PreprocessedEntity
     {
+        public string Expression { get; set; }
+        public string Name { get; set; }
+        public int LineNumberStart { get; set; }
+        public int LineNumberEnd { get; set; }
     }
 }

@@ -4,14 +4,21 @@ namespace VisualStudioProvider.PRILELIX.Headers
 {
     public class Type
     {
+        public string Kind { get; set; }
+        public bool IsDependent { get; set; }
     }
 
     public class QualifiedType
     {
+        public Type Type { get; set; }
+        public string Qualifiers { get; set; }
     }
 
     public class IntegerValue
     {
+        public long Value { get; set; }
+        public string StringValue { get; set; }
+        public string ValueType { get; set; }
     }
 
     public class ArrayType : Type
@@ -66,6 +73,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class TypedefType : Type
     {
+        public Declaration Declaration { get; set; }
     }
 
     public class VectorType : Type
@@ -76,6 +84,8 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
     public class FunctionType : Type
     {
+        public QualifiedType ReturnType { get; set; }
+        public string CallingConvention { get; set; }
     }
 
     public class Expression
