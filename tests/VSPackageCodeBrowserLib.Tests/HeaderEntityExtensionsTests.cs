@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using SDKInterfaceLibrary.Entities;
+using VisualStudioProvider.PRILELIX.Headers;
+using Xunit;
+
+public class HeaderEntityExtensionsTests : IDisposable
+{
+    readonly SdkInterfaceLibraryEntities context = new SdkInterfaceLibraryEntities(SdkInterfaceLibraryDatabase.Create(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db")));
+    readonly tblSDKHeaderFile file;
+
+    public HeaderEntityExtensionsTests()
+    {
+        HeaderEntityExtensions.Entities = context;
+        file = new tblSDKHeaderFile { HeaderFileId = Guid.NewGuid(), HeaderFileName = "widget.h", tblVendorSDK = tblVendorSDK.CreatetblVendorSDK(Guid.NewGuid()) };
+        context.tblSDKHeaderFiles.AddObject(file);
+        context.SaveChanges();
+    }
+
+    public void Dispose() => context.Dispose();
+
+    static QualifiedType Qt(string kind) => new QualifiedType { Qualifiers = kind, Type = new PointerType { Kind = kind, Modifier = "*" } };
+
+    static T D<T>(T d, long location) where T : Declaration
+    {
+        d.Name = d.Kind = d.USR = typeof(T).Name + location;
+        d.LocationIdentifier = location;
+        return d;
+    }
+
+    static Function F<T>(T f, long location) where T : Function
+    {
+        D(f, location);
+        f.FunctionName = f.Access = f.CallingConvention = f.OperatorKind = f.Mangled = f.Signature = f.DebugText = f.Name;
+        f.ReturnType = Qt("ret" + location);
+        return f;
+    }
+
+    static Parameter P(long location) => new Parameter { DebugText = "p", Access = "public", DefaultArgument = "", QualifiedType = Qt("p" + location), LocationIdentifier = location };
+
+    static DeclarationContext Scope()
+    {
+        var method = (Method)F(new Method(), 13);
+        method.Parameters.Add(P(14));
+        var @class = D(new Class { ClassName = "Widget", Access = "public", DebugText = "Widget" }, 10);
+        @class.BaseClassSpecifiers.Add(new BaseClassSpecifier { Access = "public", Type = new TagType { Kind = "Record" } });
+        @class.Fields.AddRange(new[] { D(new Field { FieldIndex = 0, QualifiedType = Qt("int") }, 11), D(new Field { FieldIndex = 1, QualifiedType = Qt("long") }, 12) });
+        @class.Methods.Add(method);
+        @class.Specifiers.Add(D(new AccessSpecifierDecl(), 15));
+        var function = F(new Function(), 20);
+        function.Parameters.AddRange(new[] { P(21), P(22) });
+        function.Comment = new FullComment { Kind = "Full", Blocks = { new ParagraphComment { Kind = "Paragraph" } } };
+        var scope = D(new DeclarationContext { Access = "", DebugText = "" }, 1);
+        scope.Namespaces.Add(D(new Namespace { Access = "", DebugText = "" }, 2));
+        scope.Classes.Add(@class);
+        scope.Functions.Add(function);
+        scope.Enums.Add(D(new Enumeration { Access = "", DebugText = "" }, 30));
+        scope.TypeDefs.Add(D(new TypeDef { QualifiedType = Qt("size_t") }, 31));
+        scope.TypeAliases.Add(D(new TypeAlias { QualifiedType = Qt("alias") }, 32));
+        scope.Variables.Add(D(new Variable { Mangled = "count", QualifiedType = Qt("var") }, 33));
+        return scope;
+    }
+
+    static Header Header()
+    {
+        var header = D(new Header { FileName = "widget.h", Access = "", DebugText = "" }, 0);
+        header.Macros.AddRange(new[] { new MacroDefinition { Name = "A", Expression = "1", Kind = "", MacroLocation = "" }, new MacroDefinition { Name = "B", Expression = "2", Kind = "", MacroLocation = "" } });
+        return header;
+    }
+
+    Dictionary<string, int> Rows() => typeof(SdkInterfaceLibraryEntities).GetProperties().Where(p => p.Name.StartsWith("tblSDKHeader"))
+        .ToDictionary(p => p.Name, p => ((IEnumerable<object>)p.GetValue(context)).Count());
+
+    [Fact]
+    public void HeaderScopeSavesEveryNodeWithItsOwnerAndLogsByNesting()
+    {
+        var lines = new List<string>();
+        var depth = 0;
+        EventHandler indent = (s, e) => depth++, outdent = (s, e) => depth--;
+        EventHandler<Utils.EventArgs<string>> write = (s, e) => lines.Add(new string(' ', depth) + e.Value);
+        HeaderEntityExtensions.WriteLog += write;
+        HeaderEntityExtensions.IndentLog += indent;
+        HeaderEntityExtensions.OutdentLog += outdent;
+        try
+        {
+            var scopeId = Scope().SaveOrGetId(null, file);
+            Assert.NotNull(Header().Save(file));
+
+            var rows = Rows();
+            foreach (var (table, count) in new[] { ("DeclarationContexts", 1), ("Namespaces", 1), ("Classes", 1), ("BaseClassSpecifiers", 1), ("Fields", 2), ("Methods", 1),
+                ("AccessSpecifierDecls", 1), ("Functions", 1), ("Parameters", 2), ("FullComments", 1), ("ParagraphComments", 1), ("Enumerations", 1), ("TypeDefs", 1),
+                ("TypeAlias", 1), ("Variables", 1), ("Headers", 1), ("MacroDefinitions", 2), ("TagTypes", 1) })
+                Assert.Equal(count, rows["tblSDKHeader" + table]);
+            var classId = context.tblSDKHeaderClasses.Single().ClassId;
+            Assert.All(context.tblSDKHeaderFields.ToList(), f => Assert.Equal(classId, f.OwningClassId));
+            Assert.Equal(classId, context.tblSDKHeaderMethods.Single().OwningClassId);
+            Assert.Equal(classId, context.tblSDKHeaderBaseClassSpecifiers.Single().OwningClassId);
+            Assert.Equal(classId, context.tblSDKHeaderAccessSpecifierDecls.Single().OwningClassId);
+            Assert.All(context.tblSDKHeaderParameters.ToList(), p => Assert.Equal(context.tblSDKHeaderFunctions.Single().FunctionId, p.OwningFunctionId));
+            Assert.Equal(scopeId, context.tblSDKHeaderTypeDefs.Single().OwningDeclarationContextId);
+            Assert.Equal(scopeId, context.tblSDKHeaderTypeAlias.Single().OwningDeclarationContextId);
+            Assert.Equal(scopeId, context.tblSDKHeaderVariables.Single().OwningDeclarationContextId);
+            Assert.NotNull(context.tblSDKHeaderFunctions.Single().CommentId);
+
+            Assert.StartsWith("Call to SaveOrGetId for DeclarationContext", lines[0]);
+            int Indent(string call) => lines.First(l => l.Contains(call)).IndexOf('C');
+            Assert.True(Indent("for Parameter WHERE") > Indent("for Function WHERE"));
+            Assert.Equal(lines.Count(l => l.Contains("Call to SaveOrGetId")), lines.Count(l => l.Contains("already exists") || l.Contains("Does not exist")));
+            Assert.Equal(0, depth);
+        }
+        finally
+        {
+            HeaderEntityExtensions.WriteLog -= write;
+            HeaderEntityExtensions.IndentLog -= indent;
+            HeaderEntityExtensions.OutdentLog -= outdent;
+        }
+    }
+
+    [Fact]
+    public void SavingAgainReturnsTheSameIdsAndAddsNoRow()
+    {
+        var scope = Scope();
+        var ids = (scope.SaveOrGetId(null, file), Header().Save(file));
+        var rows = Rows();
+
+        Assert.Equal(ids, (Scope().SaveOrGetId(null, file), Header().Save(file)));
+        Assert.Equal(ids.Item1, scope.SaveOrGetId(null, file));
+        Assert.Equal(rows, Rows());
+    }
+
+    [Fact]
+    public void InheritingSaveStoresASubclassAsItsRuntimeType()
+    {
+        Function method = F(new Method(), 5);
+
+        var id = method.SaveOrGetId("Method", file, false, true);
+        Assert.Equal(context.tblSDKHeaderMethods.Single().MethodId, id);
+        Assert.Empty(context.tblSDKHeaderFunctions);
+        id = method.SaveOrGetId("Function", file, false, false);
+        Assert.Equal(context.tblSDKHeaderFunctions.Single().FunctionId, id);
+    }
+
+    [Fact]
+    public void OwnerAwareSaveStoresAndFindsTheRowByItsOwner()
+    {
+        tblSDKHeaderClass Owner(long location)
+        {
+            var classId = D(new Class { ClassName = "C" }, location).SaveOrGetId(null, file);
+            return context.tblSDKHeaderClasses.Single(c => c.ClassId == classId);
+        }
+        var owner = Owner(1);
+        var field = D(new Field { QualifiedType = Qt("int") }, 2);
+
+        var id = field.SaveOrGetId("Class.Fields[0]", file, owner, false, false);
+
+        Assert.Equal(owner.ClassId, context.tblSDKHeaderFields.Single().OwningClassId);
+        Assert.Equal(id, field.SaveOrGetId(null, file, owner, false, false));
+        Assert.NotEqual(id, field.SaveOrGetId(null, file, Owner(3), false, false));
+    }
+
+    [Fact]
+    public void NullNodeGivesNullAndNullRequiredStringIsRefused()
+    {
+        Assert.Null(((Function)null).SaveOrGetId(null, file, false, true));
+        Assert.Null(((Function)null).Save(file));
+        Assert.Throws<ConstraintException>(() => D(new Variable { Mangled = null }, 1).SaveOrGetId(null, file));
+    }
+}
