@@ -13,9 +13,10 @@ public static class Program
             case "cppparser": return CppParserExample.Run(rest);
             case "tortevex": return TortevexExample.Run(rest);
             case "sdkinterfacelibrary": return SdkInterfaceLibraryExample.Run(rest);
+            case "header": return HeaderExample.Run(rest);
         }
 
-        Console.Error.WriteLine("usage: dotnet run --project examples -- cppparser <folder> <pattern>... | tortevex | sdkinterfacelibrary [file.db]");
+        Console.Error.WriteLine("usage: dotnet run --project examples -- cppparser <folder> <pattern>... | tortevex | sdkinterfacelibrary [file.db] | header [file.db]");
         return 2;
     }
 }
