@@ -9,7 +9,7 @@ using VisualStudioProvider.PRILELIX.Headers;
 // node through HeaderEntityExtensions with the log printed (indented), saved again, and the row counts and ids compared.
 public static class HeaderExample
 {
-    static QualifiedType Type(string name) => new QualifiedType { Qualifiers = name, Type = new TagType { Kind = "Record" } };
+    static QualifiedType Type(string name) => new QualifiedType { Qualifiers = "", Type = new VisualStudioProvider.PRILELIX.Headers.Type { Kind = name } };
 
     static T Declare<T>(T declaration, string name, long location) where T : Declaration
     {

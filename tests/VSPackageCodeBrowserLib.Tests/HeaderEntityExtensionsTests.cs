@@ -22,7 +22,7 @@ public class HeaderEntityExtensionsTests : IDisposable
 
     public void Dispose() => context.Dispose();
 
-    static QualifiedType Qt(string kind) => new QualifiedType { Qualifiers = kind, Type = new PointerType { Kind = kind, Modifier = "*" } };
+    static QualifiedType Qt(string kind) => new QualifiedType { Qualifiers = "const", Type = new VisualStudioProvider.PRILELIX.Headers.Type { Kind = kind } };
 
     static T D<T>(T d, long location) where T : Declaration
     {
@@ -92,7 +92,7 @@ public class HeaderEntityExtensionsTests : IDisposable
             var rows = Rows();
             foreach (var (table, count) in new[] { ("DeclarationContexts", 1), ("Namespaces", 1), ("Classes", 1), ("BaseClassSpecifiers", 1), ("Fields", 2), ("Methods", 1),
                 ("AccessSpecifierDecls", 1), ("Functions", 1), ("Parameters", 2), ("FullComments", 1), ("ParagraphComments", 1), ("Enumerations", 1), ("TypeDefs", 1),
-                ("TypeAlias", 1), ("Variables", 1), ("Headers", 1), ("MacroDefinitions", 2), ("TagTypes", 1) })
+                ("TypeAlias", 1), ("Variables", 1), ("Headers", 1), ("MacroDefinitions", 2), ("TagTypes", 1), ("QualifiedTypes", 8), ("Types", 8) })
                 Assert.Equal(count, rows["tblSDKHeader" + table]);
             var classId = context.tblSDKHeaderClasses.Single().ClassId;
             Assert.All(context.tblSDKHeaderFields.ToList(), f => Assert.Equal(classId, f.OwningClassId));

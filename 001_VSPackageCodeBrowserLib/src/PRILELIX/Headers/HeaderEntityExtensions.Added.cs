@@ -61,12 +61,14 @@ namespace VisualStudioProvider.PRILELIX.Headers
             if (qualifiedType == null) return null;
 
             var notExists = false;
-            var where = qualifiedType.GetWhere(tblSdkHeaderFile);
             if (!parentPropertyName.IsNullOrEmpty())
             {
                 WriteLog(thisType, new EventArgs<string>($"Calling SaveOrGetId for {parentPropertyName}"));
                 IndentLog(thisType, EventArgs.Empty);
             }
+            // a qualified type is its type with its qualifiers: the type's row goes first, and into the where clause
+            var typeId = qualifiedType.Type.SaveOrGetId("QualifiedType.TypeId", tblSdkHeaderFile, noRecurse, true);
+            var where = qualifiedType.GetWhere(tblSdkHeaderFile, typeId);
             WriteLog(thisType, new EventArgs<string>($"Call to SaveOrGetId for {"QualifiedType"} WHERE NOT {HeaderWhereClauseExtensions.CurrentWhere}"));
             IndentLog(thisType, EventArgs.Empty);
             var result = Entities.SaveIfNotExists(where, () =>
@@ -77,7 +79,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 {
                     QualifiedTypeId = Guid.NewGuid(),
                     HeaderFileId = tblSdkHeaderFile.HeaderFileId,
-                    TypeId = qualifiedType.Type.SaveOrGetId("QualifiedType.TypeId", tblSdkHeaderFile, noRecurse, true),
+                    TypeId = typeId,
                     Qualifiers = qualifiedType.Qualifiers,
                 };
             });

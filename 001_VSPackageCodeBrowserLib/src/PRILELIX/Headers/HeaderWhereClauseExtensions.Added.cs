@@ -6,11 +6,11 @@ namespace VisualStudioProvider.PRILELIX.Headers
     public static partial class HeaderWhereClauseExtensions
     {
         // GetWhere for the types whose SaveOrGetId is added beside the first commit's (see HeaderEntityExtensions.Added.cs).
-        public static Func<tblSDKHeaderQualifiedType, bool> GetWhere(this QualifiedType qualifiedType, tblSDKHeaderFile tblSdkHeaderFile)
+        public static Func<tblSDKHeaderQualifiedType, bool> GetWhere(this QualifiedType qualifiedType, tblSDKHeaderFile tblSdkHeaderFile, Guid? typeId)
         {
-            CurrentWhere = $"EXISTS (SELECT * FROM tblSDKHeaderQualifiedType WHERE HeaderFileId = '{tblSdkHeaderFile.HeaderFileId}' AND Qualifiers = '{qualifiedType.Qualifiers}')";
+            CurrentWhere = $"EXISTS (SELECT * FROM tblSDKHeaderQualifiedType WHERE HeaderFileId = '{tblSdkHeaderFile.HeaderFileId}' AND TypeId = '{typeId}' AND Qualifiers = '{qualifiedType.Qualifiers}')";
 
-            return e => e.HeaderFileId == tblSdkHeaderFile.HeaderFileId && e.Qualifiers == qualifiedType.Qualifiers;
+            return e => e.HeaderFileId == tblSdkHeaderFile.HeaderFileId && e.TypeId == typeId && e.Qualifiers == qualifiedType.Qualifiers;
         }
 
         public static Func<tblSDKHeaderIntegerValue, bool> GetWhere(this IntegerValue integerValue, tblSDKHeaderFile tblSdkHeaderFile)
