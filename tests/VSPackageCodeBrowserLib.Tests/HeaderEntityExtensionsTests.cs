@@ -91,15 +91,16 @@ public class HeaderEntityExtensionsTests : IDisposable
 
             var rows = Rows();
             foreach (var (table, count) in new[] { ("DeclarationContexts", 1), ("Namespaces", 1), ("Classes", 1), ("BaseClassSpecifiers", 1), ("Fields", 2), ("Methods", 1),
-                ("AccessSpecifierDecls", 1), ("Functions", 1), ("Parameters", 2), ("FullComments", 1), ("ParagraphComments", 1), ("Enumerations", 1), ("TypeDefs", 1),
-                ("TypeAlias", 1), ("Variables", 1), ("Headers", 1), ("MacroDefinitions", 2), ("TagTypes", 1), ("QualifiedTypes", 8), ("Types", 8) })
+                ("AccessSpecifierDecls", 1), ("Functions", 1), ("Parameters", 3), ("FullComments", 1), ("ParagraphComments", 1), ("Enumerations", 1), ("TypeDefs", 1),
+                ("TypeAlias", 1), ("Variables", 1), ("Headers", 1), ("MacroDefinitions", 2), ("TagTypes", 1), ("QualifiedTypes", 9), ("Types", 9) })
                 Assert.Equal(count, rows["tblSDKHeader" + table]);
             var classId = context.tblSDKHeaderClasses.Single().ClassId;
             Assert.All(context.tblSDKHeaderFields.ToList(), f => Assert.Equal(classId, f.OwningClassId));
             Assert.Equal(classId, context.tblSDKHeaderMethods.Single().OwningClassId);
             Assert.Equal(classId, context.tblSDKHeaderBaseClassSpecifiers.Single().OwningClassId);
             Assert.Equal(classId, context.tblSDKHeaderAccessSpecifierDecls.Single().OwningClassId);
-            Assert.All(context.tblSDKHeaderParameters.ToList(), p => Assert.Equal(context.tblSDKHeaderFunctions.Single().FunctionId, p.OwningFunctionId));
+            Guid? functionId = context.tblSDKHeaderFunctions.Single().FunctionId, methodId = context.tblSDKHeaderMethods.Single().MethodId;
+            Assert.Equal(new[] { methodId, functionId, functionId }, context.tblSDKHeaderParameters.ToList().OrderBy(p => p.LocationIdentifier).Select(p => p.OwningFunctionId));
             Assert.Equal(scopeId, context.tblSDKHeaderTypeDefs.Single().OwningDeclarationContextId);
             Assert.Equal(scopeId, context.tblSDKHeaderTypeAlias.Single().OwningDeclarationContextId);
             Assert.Equal(scopeId, context.tblSDKHeaderVariables.Single().OwningDeclarationContextId);

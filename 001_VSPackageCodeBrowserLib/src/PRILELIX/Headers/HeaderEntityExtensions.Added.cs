@@ -21,6 +21,17 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
         #endregion
 
+        #region Parameter
+
+        // a method has no function row of its own (base rows are not created), so its parameters carry the method's id
+        // in their owning function column, as derived ids stand in the other base-typed columns
+        public static void SaveAll(this IEnumerable<Parameter> parameters, string parentPropertyName, tblSDKHeaderFile tblSdkHeaderFile, tblSDKHeaderMethod tblSDKHeaderMethod)
+        {
+            parameters.SaveAll(parentPropertyName, tblSdkHeaderFile, new tblSDKHeaderFunction { FunctionId = tblSDKHeaderMethod.MethodId });
+        }
+
+        #endregion
+
         #region Variable
 
         public static void SaveAll(this IEnumerable<Variable> variables, string parentPropertyName, tblSDKHeaderFile tblSdkHeaderFile, tblSDKHeaderDeclarationContext tblSDKHeaderDeclarationContext)

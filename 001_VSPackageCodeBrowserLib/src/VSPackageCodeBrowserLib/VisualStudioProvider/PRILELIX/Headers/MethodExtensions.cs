@@ -99,6 +99,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
             if (!noRecurse)
             {
+                method.Parameters.SaveAll("Method.Parameters", tblSdkHeaderFile, tblSDKHeaderMethod);
             }
 
             if (!parentPropertyName.IsNullOrEmpty())
@@ -195,6 +196,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
             if (!noRecurse)
             {
+                method.Parameters.SaveAll("Method.Parameters", tblSdkHeaderFile, tblSDKHeaderMethod);
             }
 
             if (!parentPropertyName.IsNullOrEmpty())
