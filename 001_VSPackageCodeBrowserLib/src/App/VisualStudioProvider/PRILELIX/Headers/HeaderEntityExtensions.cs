@@ -105,7 +105,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             if (!notExists)
                 WriteLog(thisType, new EventArgs<string>($"{nameof(Declaration)} already exists"));
 
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 var changed = false;
                 if (entry.LocationIdentifier != declaration.LocationIdentifier)
@@ -251,7 +251,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             if (!notExists)
                 WriteLog(thisType, new EventArgs<string>($"{nameof(Declaration)} already exists"));
 
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 var changed = false;
                 if (entry.LocationIdentifier != declaration.LocationIdentifier)
@@ -379,7 +379,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             if (!notExists)
                 WriteLog(thisType, new EventArgs<string>($"{nameof(DeclarationContext)} already exists"));
 
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 var changed = false;
                 if (entry.LocationIdentifier != declarationContext.LocationIdentifier)
