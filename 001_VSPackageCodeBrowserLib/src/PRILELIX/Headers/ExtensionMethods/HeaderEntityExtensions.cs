@@ -99,7 +99,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"ParamCommandComment"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -171,7 +171,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"PointerType"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -299,7 +299,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"Template"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -454,7 +454,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"TypeDefNameDecl"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
