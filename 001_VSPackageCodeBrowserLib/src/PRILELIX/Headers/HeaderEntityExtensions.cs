@@ -58,7 +58,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog?.Invoke(thisType, new EventArgs<string>($"{nameof(Field)} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 bool HasBeenUpdated = false;;
                     if (ret.FieldIndex != field.FieldIndex)
