@@ -77,7 +77,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog(thisType, new EventArgs<string>($"{"Method"} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 var modified = false;
 
@@ -174,7 +174,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog(thisType, new EventArgs<string>($"{"Method"} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 var modified = false;
 
