@@ -11,3 +11,4 @@ CREATE TABLE "User" ("UserId" uniqueidentifier NOT NULL PRIMARY KEY, "FirstName"
 CREATE TABLE "UserToPublisher" ("UserToPublisherId" uniqueidentifier NOT NULL PRIMARY KEY, "UserId" uniqueidentifier, "PublisherId" uniqueidentifier, FOREIGN KEY ("PublisherId") REFERENCES "Publisher" ("PublisherId"), FOREIGN KEY ("UserId") REFERENCES "User" ("UserId"));
 CREATE TABLE "Role" ("RoleId" uniqueidentifier NOT NULL PRIMARY KEY, "RoleName" nvarchar);
 CREATE TABLE "UserToRole" ("UserToRoleId" uniqueidentifier NOT NULL PRIMARY KEY, "UserId" uniqueidentifier, "RoleId" uniqueidentifier, FOREIGN KEY ("RoleId") REFERENCES "Role" ("RoleId"), FOREIGN KEY ("UserId") REFERENCES "User" ("UserId"));
+CREATE TABLE "Project" ("ProjectId" uniqueidentifier NOT NULL PRIMARY KEY, "OrganizationName" nvarchar NOT NULL, "ProjectName" nvarchar NOT NULL, "LastSaveTime" datetime, "CachedModel" nvarchar, "CachedEntities" nvarchar);

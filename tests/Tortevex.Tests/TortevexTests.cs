@@ -73,6 +73,19 @@ public class TortevexEntitiesTests
     }
 
     [Fact]
+    public void Projects_SavesAProjectAndReadsItBack()
+    {
+        var project = new Project { ProjectId = Guid.NewGuid(), OrganizationName = "Tortevex", ProjectName = "Courses", LastSaveTime = new DateTime(2024, 1, 2) };
+        using (var db = new TortevexEntities())
+        {
+            db.Projects.Add(project);
+            db.SaveChanges();
+        }
+        using (var db = new TortevexEntities())
+            Assert.Equal("Courses", db.Projects.Find(project.ProjectId).ProjectName);
+    }
+
+    [Fact]
     public void CourseSavedUnderAPublisher_IsFoundThroughPublisherCourses()
     {
         var publisher = new Publisher { PublisherId = Guid.NewGuid() };

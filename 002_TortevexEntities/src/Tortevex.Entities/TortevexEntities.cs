@@ -35,6 +35,7 @@ namespace Tortevex.Entities
 		public virtual DbSet<UserToPublisher> UserToPublishers { get; set; }
 		public virtual DbSet<Role> Roles { get; set; }
 		public virtual DbSet<UserToRole> UserToRoles { get; set; }
+		public virtual DbSet<Project> Projects { get; set; }
 	}
 
 	[AppName("Tortevex", "The role-playing application for business professionals")]
@@ -212,5 +213,6 @@ namespace Tortevex.Entities {
 		System.Data.Entity.DbSet<UserToPublisher> UserToPublishers { get; set; }
 		System.Data.Entity.DbSet<Role> Roles { get; set; }
 		System.Data.Entity.DbSet<UserToRole> UserToRoles { get; set; }
+		System.Data.Entity.DbSet<Project> Projects { get; set; }
 	}
 }
