@@ -66,7 +66,7 @@ using Utils;
 			if ( !notExists )
 				WriteLog( thisType, new EventArgs<string>( "CXXConstructExpr already exists" ) );
 			#region Update CXXConstructExpr properties
-			if ( !noRecurse && notExists ) {
+			if ( !noRecurse && !notExists ) {
 				bool needsUpdate = false;
 				#region Properties
 				#endregion
@@ -266,7 +266,7 @@ using Utils;
 			if ( !notExists )
 				WriteLog( thisType, new EventArgs<string>( "Expression already exists" ) );
 			#region Update Expression properties
-			if ( !noRecurse && notExists ) {
+			if ( !noRecurse && !notExists ) {
 				bool needsUpdate = false;
 				#region Properties
 				#endregion
@@ -399,7 +399,7 @@ using Utils;
 			#endregion
 
 			#region Update FunctionTemplate properties
-			if ( !noRecurse && notExists ) {
+			if ( !noRecurse && !notExists ) {
 				bool needsUpdate = false;
 				#region Properties
 				if ( entity.LocationIdentifier != functionTemplate.LocationIdentifier ) {
@@ -607,7 +607,7 @@ using Utils;
 			if ( !notExists )
 				WriteLog( thisType, new EventArgs<string>( "Header already exists" ) );
 			#region Update Header properties
-			if ( !noRecurse && notExists ) {
+			if ( !noRecurse && !notExists ) {
 				bool needsUpdate = false;
 				#region Properties
 				if ( entity.LocationIdentifier != header.LocationIdentifier ) {
@@ -821,7 +821,7 @@ using Utils;
 			if ( !notExists )
 				WriteLog( thisType, new EventArgs<string>( "HTMLEndTagComment already exists" ) );
 			#region Update HTMLEndTagComment properties
-			if ( !noRecurse && notExists ) {
+			if ( !noRecurse && !notExists ) {
 				bool needsUpdate = false;
 				#region Properties
 				if ( entity.TagName != hTMLEndTagComment.TagName ) {
@@ -955,7 +955,7 @@ using Utils;
 			if ( !notExists )
 				WriteLog( thisType, new EventArgs<string>( "HTMLStartTagComment already exists" ) );
 			#region Update HTMLStartTagComment properties
-			if ( !noRecurse && notExists ) {
+			if ( !noRecurse && !notExists ) {
 				bool needsUpdate = false;
 				#region Properties
 				if ( entity.TagName != hTMLStartTagComment.TagName ) {

@@ -133,6 +133,22 @@ public class HeaderEntityExtensionsTests : IDisposable
     }
 
     [Fact]
+    public void SavingAChangedNodeAgainUpdatesItsRow()
+    {
+        var scope = Scope();
+        var id = scope.SaveOrGetId(null, file);
+        var @class = scope.Classes.Single();
+        @class.Fields[1].FieldIndex = 5;
+        @class.Methods.Single().IsConst = true;
+        scope.Variables.Single().Mangled = "total";
+
+        Assert.Equal(id, scope.SaveOrGetId(null, file));
+        Assert.Equal(new[] { 0, 5 }, context.tblSDKHeaderFields.Select(f => f.FieldIndex).OrderBy(i => i));
+        Assert.True(context.tblSDKHeaderMethods.Single().IsConst);
+        Assert.Equal("total", context.tblSDKHeaderVariables.Single().Mangled);
+    }
+
+    [Fact]
     public void InheritingSaveStoresASubclassAsItsRuntimeType()
     {
         Function method = F(new Method(), 5);

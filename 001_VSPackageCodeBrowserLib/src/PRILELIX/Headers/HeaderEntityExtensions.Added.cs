@@ -98,7 +98,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"QualifiedType"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -153,7 +153,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"IntegerValue"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -220,7 +220,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"Comment"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -275,7 +275,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"RawComment"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -343,7 +343,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"Type"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -405,7 +405,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"ClassLayout"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -515,7 +515,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"FunctionType"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -573,7 +573,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"TypeTemplateParameter"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -630,7 +630,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"ParagraphComment"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -688,7 +688,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"Friend"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -741,7 +741,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"BlockCommandCommentArgument"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -795,7 +795,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"BlockCommandCommentArgument"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -854,7 +854,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"Enumeration"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -913,7 +913,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"FunctionTemplateSpecialization"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -968,7 +968,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"FunctionTemplateSpecialization"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1022,7 +1022,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"HTMLStartTagCommentAttribute"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1082,7 +1082,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"HTMLStartTagCommentAttribute"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1147,7 +1147,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"MacroDefinition"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1221,7 +1221,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"Namespace"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1294,7 +1294,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"NonTypeTemplateParameter"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1362,7 +1362,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"PreprocessedEntity"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1426,7 +1426,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"PreprocessedEntity"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1489,7 +1489,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"TypeDef"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1548,7 +1548,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"TypeDef"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1650,7 +1650,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"VarTemplateSpecialization"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1714,7 +1714,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"VarTemplateSpecialization"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1776,7 +1776,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"VerbatimBlockLineComment"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;
@@ -1841,7 +1841,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 WriteLog(thisType, new EventArgs<string>($"{"Parameter"} already exists"));
             }
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 //Attempt to set any changed values
                 var requiresSave = false;

@@ -166,7 +166,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog?.Invoke(thisType, new EventArgs<string>($"{nameof(Function)} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 bool HasBeenUpdated = false;;
                     if (ret.FunctionName != function.FunctionName)
@@ -350,7 +350,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog?.Invoke(thisType, new EventArgs<string>($"{nameof(TemplateParameterType)} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 bool HasBeenUpdated = false;;
                     if (ret.IsParameterPack != templateParameterType.IsParameterPack)
@@ -436,7 +436,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog?.Invoke(thisType, new EventArgs<string>($"{nameof(TypeAlias)} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 bool HasBeenUpdated = false;;
                     if (ret.LocationIdentifier != typeAlias.LocationIdentifier)
@@ -505,7 +505,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog?.Invoke(thisType, new EventArgs<string>($"{nameof(TypeAlias)} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 bool HasBeenUpdated = false;;
                     if (ret.LocationIdentifier != typeAlias.LocationIdentifier)
@@ -596,7 +596,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog?.Invoke(thisType, new EventArgs<string>($"{nameof(Parameter)} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 bool HasBeenUpdated = false;;
                     if (ret.LocationIdentifier != parameter.LocationIdentifier)

@@ -32,7 +32,7 @@ namespace VisualStudioProvider.PRILELIX.Headers {
 			});
 			if (!notExists)
 				WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", "VarTemplate")));
-			if (!noRecurse && notExists) {
+			if (!noRecurse && !notExists) {
 				bool save = false;
 				if (tblVarTemplate.LocationIdentifier != (long)varTemplate.LocationIdentifier) {
 					tblVarTemplate.LocationIdentifier = (long)varTemplate.LocationIdentifier;
@@ -96,7 +96,7 @@ namespace VisualStudioProvider.PRILELIX.Headers {
 			});
 			if (!notExists)
 				WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", "VerbatimBlockComment")));
-			if (!noRecurse && notExists) {
+			if (!noRecurse && !notExists) {
 				bool save = false;
 				if (save)
 					Entities.SaveChanges();
@@ -157,7 +157,7 @@ namespace VisualStudioProvider.PRILELIX.Headers {
 			});
 			if (!notExists)
 				WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", "VerbatimLineComment")));
-			if (!noRecurse && notExists) {
+			if (!noRecurse && !notExists) {
 				bool save = false;
 				if (tblVerbatimLineComment.Text != verbatimLineComment.Text) {
 					tblVerbatimLineComment.Text = verbatimLineComment.Text;
@@ -209,7 +209,7 @@ namespace VisualStudioProvider.PRILELIX.Headers {
 			});
 			if (!notExists)
 				WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", "AccessSpecifierDecl")));
-			if (!noRecurse && notExists) {
+			if (!noRecurse && !notExists) {
 				bool save = false;
 				if (tblAccessSpecifierDecl.LocationIdentifier != (long)accessSpecifierDecl.LocationIdentifier) {
 					tblAccessSpecifierDecl.LocationIdentifier = (long)accessSpecifierDecl.LocationIdentifier;
@@ -254,7 +254,7 @@ namespace VisualStudioProvider.PRILELIX.Headers {
 			});
 			if (!notExists)
 				WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", "AccessSpecifierDecl")));
-			if (!noRecurse && notExists) {
+			if (!noRecurse && !notExists) {
 				bool save = false;
 				if (tblAccessSpecifierDecl.LocationIdentifier != (long)accessSpecifierDecl.LocationIdentifier) {
 					tblAccessSpecifierDecl.LocationIdentifier = (long)accessSpecifierDecl.LocationIdentifier;
@@ -308,7 +308,7 @@ namespace VisualStudioProvider.PRILELIX.Headers {
 			});
 			if (!notExists)
 				WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", "ArrayType")));
-			if (!noRecurse && notExists) {
+			if (!noRecurse && !notExists) {
 				bool save = false;
 				if (tblArrayType.ElementSize != arrayType.ElementSize) {
 					tblArrayType.ElementSize = arrayType.ElementSize;

@@ -479,7 +479,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             });
             if (!notExists)
                 WriteLog(thisType, new EventArgs<string>("Variable already exists"));
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 bool saveRequired = false;
                 if (tblSdkHeaderVariable.LocationIdentifier != (long) variable.LocationIdentifier)
@@ -541,7 +541,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             });
             if (!notExists)
                 WriteLog(thisType, new EventArgs<string>("Variable already exists"));
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 bool saveRequired = false;
                 if (tblSdkHeaderVariable.LocationIdentifier != (long) variable.LocationIdentifier)
@@ -607,7 +607,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             });
             if (!notExists)
                 WriteLog(thisType, new EventArgs<string>("VectorType already exists"));
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 bool saveRequired = false;
                 
@@ -664,7 +664,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             });
             if (!notExists)
                 WriteLog(thisType, new EventArgs<string>("VTableComponent already exists"));
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 bool saveRequired = false;
                 if (tblSdkHeaderVTableComponent.Kind != vTableComponent.Kind)
@@ -721,7 +721,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             });
             if (!notExists)
                 WriteLog(thisType, new EventArgs<string>("VTableComponent already exists"));
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 bool saveRequired = false;
                 if (tblSdkHeaderVTableComponent.Kind != vTableComponent.Kind)
@@ -782,7 +782,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             });
             if (!notExists)
                 WriteLog(thisType, new EventArgs<string>("DecayedType already exists"));
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 bool saveRequired = false;
                 
@@ -841,7 +841,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             });
             if (!notExists)
                 WriteLog(thisType, new EventArgs<string>("Field already exists"));
-            if (!noRecurse && notExists)
+            if (!noRecurse && !notExists)
             {
                 bool saveRequired = false;
                 if (tblSdkHeaderField.FieldIndex != field.FieldIndex)

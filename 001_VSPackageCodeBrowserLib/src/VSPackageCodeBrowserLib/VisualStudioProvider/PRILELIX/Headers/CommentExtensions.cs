@@ -61,7 +61,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog(thisType, new EventArgs<string>($"{"FullComment"} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 var modified = false;
 
@@ -157,7 +157,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog(thisType, new EventArgs<string>($"{"FullComment"} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 var modified = false;
 
@@ -235,7 +235,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog(thisType, new EventArgs<string>($"{"FullComment"} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 var modified = false;
 

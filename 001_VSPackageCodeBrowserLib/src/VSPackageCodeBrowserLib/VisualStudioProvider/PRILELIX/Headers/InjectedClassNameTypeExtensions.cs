@@ -68,7 +68,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 WriteLog(thisType, new EventArgs<string>($"{"InjectedClassNameType"} already exists"));
             }
 
-            if (!noRecurse & notExists)
+            if (!noRecurse & !notExists)
             {
                 var modified = false;
 
