@@ -140,11 +140,13 @@ public class HeaderEntityExtensionsTests : IDisposable
         var @class = scope.Classes.Single();
         @class.Fields[1].FieldIndex = 5;
         @class.Methods.Single().IsConst = true;
+        @class.ClassName = "Gadget";
         scope.Variables.Single().Mangled = "total";
 
         Assert.Equal(id, scope.SaveOrGetId(null, file));
         Assert.Equal(new[] { 0, 5 }, context.tblSDKHeaderFields.Select(f => f.FieldIndex).OrderBy(i => i));
         Assert.True(context.tblSDKHeaderMethods.Single().IsConst);
+        Assert.Equal("Gadget", context.tblSDKHeaderClasses.Single().ClassName);
         Assert.Equal("total", context.tblSDKHeaderVariables.Single().Mangled);
     }
 

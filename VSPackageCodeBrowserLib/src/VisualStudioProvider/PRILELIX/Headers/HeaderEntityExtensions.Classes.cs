@@ -52,7 +52,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 };
             });
             if (notExists == false) WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", typeof(BaseClassSpecifier).Name)));
-            if ((noRecurse == false) && notExists)
+            if ((noRecurse == false) && (notExists == false))
             {
                 var saveNeeded = false;
                 if (tblBaseClassSpecifier.Access != baseClassSpecifier.Access) { tblBaseClassSpecifier.Access = baseClassSpecifier.Access; saveNeeded = true; }
@@ -98,7 +98,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 };
             });
             if (notExists == false) WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", typeof(BaseClassSpecifier).Name)));
-            if ((noRecurse == false) && notExists)
+            if ((noRecurse == false) && (notExists == false))
             {
                 var saveNeeded = false;
                 if (tblBaseClassSpecifier.Access != baseClassSpecifier.Access) { tblBaseClassSpecifier.Access = baseClassSpecifier.Access; saveNeeded = true; }
@@ -160,7 +160,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 };
             });
             if (notExists == false) WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", typeof(BlockCommandComment).Name)));
-            if ((noRecurse == false) && notExists)
+            if ((noRecurse == false) && (notExists == false))
             {
                 var saveNeeded = false;
                 if (saveNeeded) Entities.SaveChanges();
@@ -242,7 +242,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 };
             });
             if (notExists == false) WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", typeof(BlockContentComment).Name)));
-            if ((noRecurse == false) && notExists)
+            if ((noRecurse == false) && (notExists == false))
             {
                 var saveNeeded = false;
                 if (saveNeeded) Entities.SaveChanges();
@@ -281,7 +281,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 };
             });
             if (notExists == false) WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", typeof(BlockContentComment).Name)));
-            if ((noRecurse == false) && notExists)
+            if ((noRecurse == false) && (notExists == false))
             {
                 var saveNeeded = false;
                 if (saveNeeded) Entities.SaveChanges();
@@ -351,7 +351,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 };
             });
             if (notExists == false) WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", typeof(Class).Name)));
-            if ((noRecurse == false) && notExists)
+            if ((noRecurse == false) && (notExists == false))
             {
                 var saveNeeded = false;
                 if (tblClass.LocationIdentifier != (long)@class.LocationIdentifier) { tblClass.LocationIdentifier = (long)@class.LocationIdentifier; saveNeeded = true; }
