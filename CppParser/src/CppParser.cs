@@ -341,14 +341,14 @@ public class _CrtMemState
 	{
 		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 20)]
 		[global::System.Runtime.CompilerServices.UnsafeValueType()]
-		public struct jj
+		public struct LCountsBuffer
 		{
 			public uint FixedElementField;
 		}
 
 		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 20)]
 		[global::System.Runtime.CompilerServices.UnsafeValueType()]
-		public struct jk
+		public struct LSizesBuffer
 		{
 			public uint FixedElementField;
 		}
@@ -356,7 +356,7 @@ public class _CrtMemState
 		[global::System.Runtime.InteropServices.FieldOffset(0)]
 		public global::System.IntPtr pBlockHeader;
 		[global::System.Runtime.InteropServices.FieldOffset(4)]
-		public Internal.jj lCounts;
+		public Internal.LCountsBuffer lCounts;
 		[global::System.Runtime.InteropServices.FieldOffset(8)]
 		public uint __dummy_lCounts_1;
 		[global::System.Runtime.InteropServices.FieldOffset(12)]
@@ -366,7 +366,7 @@ public class _CrtMemState
 		[global::System.Runtime.InteropServices.FieldOffset(20)]
 		public uint __dummy_lCounts_4;
 		[global::System.Runtime.InteropServices.FieldOffset(24)]
-		public Internal.jk lSizes;
+		public Internal.LSizesBuffer lSizes;
 		[global::System.Runtime.InteropServices.FieldOffset(28)]
 		public uint __dummy_lSizes_1;
 		[global::System.Runtime.InteropServices.FieldOffset(32)]
@@ -393,7 +393,7 @@ public class __JUMP_BUFFER
 	{
 		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 24)]
 		[global::System.Runtime.CompilerServices.UnsafeValueType()]
-		public struct jl
+		public struct UnwindDataBuffer
 		{
 			public uint FixedElementField;
 		}
@@ -418,7 +418,7 @@ public class __JUMP_BUFFER
 		[global::System.Runtime.InteropServices.FieldOffset(36)]
 		public uint UnwindFunc;
 		[global::System.Runtime.InteropServices.FieldOffset(40)]
-		public Internal.jl UnwindData;
+		public Internal.UnwindDataBuffer UnwindData;
 		[global::System.Runtime.InteropServices.FieldOffset(44)]
 		public uint __dummy_UnwindData_1;
 		[global::System.Runtime.InteropServices.FieldOffset(48)]
@@ -443,13 +443,13 @@ public class __m256d
 	{
 		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 32)]
 		[global::System.Runtime.CompilerServices.UnsafeValueType()]
-		public struct jn
+		public struct M256dF64Buffer
 		{
 			public double FixedElementField;
 		}
 
 		[global::System.Runtime.InteropServices.FieldOffset(0)]
-		public Internal.jn m256d_f64;
+		public Internal.M256dF64Buffer m256d_f64;
 		[global::System.Runtime.InteropServices.FieldOffset(8)]
 		public double __dummy_m256d_f64_1;
 		[global::System.Runtime.InteropServices.FieldOffset(16)]
@@ -470,13 +470,13 @@ public class __m128d
 	{
 		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 16)]
 		[global::System.Runtime.CompilerServices.UnsafeValueType()]
-		public struct ke
+		public struct M128dF64Buffer
 		{
 			public double FixedElementField;
 		}
 
 		[global::System.Runtime.InteropServices.FieldOffset(0)]
-		public Internal.ke m128d_f64;
+		public Internal.M128dF64Buffer m128d_f64;
 		[global::System.Runtime.InteropServices.FieldOffset(8)]
 		public double __dummy_m128d_f64_1;
 	}
@@ -493,7 +493,7 @@ public class __std_type_info_data
 	{
 		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 1)]
 		[global::System.Runtime.CompilerServices.UnsafeValueType()]
-		public struct kv
+		public struct DecoratedNameBuffer
 		{
 			public sbyte FixedElementField;
 		}
@@ -501,7 +501,7 @@ public class __std_type_info_data
 		[global::System.Runtime.InteropServices.FieldOffset(0)]
 		public global::System.IntPtr _UndecoratedName;
 		[global::System.Runtime.InteropServices.FieldOffset(4)]
-		public Internal.kv _DecoratedName;
+		public Internal.DecoratedNameBuffer _DecoratedName;
 	}
 }
 
@@ -632,7 +632,7 @@ public class _Cvtvec
 	{
 		[global::System.Runtime.InteropServices.StructLayout(global::System.Runtime.InteropServices.LayoutKind.Sequential, Size = 32)]
 		[global::System.Runtime.CompilerServices.UnsafeValueType()]
-		public struct kw
+		public struct IsleadbyteBuffer
 		{
 			public byte FixedElementField;
 		}
@@ -644,7 +644,7 @@ public class _Cvtvec
 		[global::System.Runtime.InteropServices.FieldOffset(8)]
 		public int _Isclocale;
 		[global::System.Runtime.InteropServices.FieldOffset(12)]
-		public Internal.kw _Isleadbyte;
+		public Internal.IsleadbyteBuffer _Isleadbyte;
 		[global::System.Runtime.InteropServices.FieldOffset(13)]
 		public byte __dummy__Isleadbyte_1;
 		[global::System.Runtime.InteropServices.FieldOffset(14)]
