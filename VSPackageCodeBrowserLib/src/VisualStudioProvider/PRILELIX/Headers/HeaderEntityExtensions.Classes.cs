@@ -337,7 +337,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                     ClassId = Guid.NewGuid(),
                     HeaderFileId = tblSdkHeaderFile.HeaderFileId,
                     LayoutClassLayoutId = @class.Layout.SaveOrGetId("Class.LayoutClassLayoutId", tblSdkHeaderFile, noRecurse, true),
-                    LocationIdentifier = (long)@class.LocationIdentifier,
+                    LocationIdentifier = @class.LocationIdentifier,
                     ClassName = @class.ClassName,
                     HasNonTrivialCopyConstructor = @class.HasNonTrivialCopyConstructor,
                     HasNonTrivialDefaultConstructor = @class.HasNonTrivialDefaultConstructor,
@@ -354,7 +354,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             if ((noRecurse == false) && (notExists == false))
             {
                 var saveNeeded = false;
-                if (tblClass.LocationIdentifier != (long)@class.LocationIdentifier) { tblClass.LocationIdentifier = (long)@class.LocationIdentifier; saveNeeded = true; }
+                if (tblClass.LocationIdentifier != @class.LocationIdentifier) { tblClass.LocationIdentifier = @class.LocationIdentifier; saveNeeded = true; }
                 if (tblClass.ClassName != @class.ClassName) { tblClass.ClassName = @class.ClassName; saveNeeded = true; }
                 if (tblClass.HasNonTrivialCopyConstructor != @class.HasNonTrivialCopyConstructor) { tblClass.HasNonTrivialCopyConstructor = @class.HasNonTrivialCopyConstructor; saveNeeded = true; }
                 if (tblClass.HasNonTrivialDefaultConstructor != @class.HasNonTrivialDefaultConstructor) { tblClass.HasNonTrivialDefaultConstructor = @class.HasNonTrivialDefaultConstructor; saveNeeded = true; }
@@ -473,7 +473,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                     HeaderFileId = tblSdkHeaderFile.HeaderFileId,
                     OwningDeclarationContextId = variable.OwningDeclarationContext.SaveOrGetId("Variable.OwningDeclarationContextId", tblSdkHeaderFile, noRecurse, true),
                     QualifiedTypeId = variable.QualifiedType.SaveOrGetId("Variable.QualifiedTypeId", tblSdkHeaderFile, noRecurse, true),
-                    LocationIdentifier = (long) variable.LocationIdentifier,
+                    LocationIdentifier = variable.LocationIdentifier,
                     Mangled = variable.Mangled
                 };
             });
@@ -482,9 +482,9 @@ namespace VisualStudioProvider.PRILELIX.Headers
             if (!noRecurse && !notExists)
             {
                 bool saveRequired = false;
-                if (tblSdkHeaderVariable.LocationIdentifier != (long) variable.LocationIdentifier)
+                if (tblSdkHeaderVariable.LocationIdentifier != variable.LocationIdentifier)
                 {
-                    tblSdkHeaderVariable.LocationIdentifier = (long) variable.LocationIdentifier;
+                    tblSdkHeaderVariable.LocationIdentifier = variable.LocationIdentifier;
                     saveRequired = true;
                 }
                 if (tblSdkHeaderVariable.Mangled != variable.Mangled)
@@ -535,7 +535,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                     HeaderFileId = tblSdkHeaderFile.HeaderFileId,
                     OwningDeclarationContextId = tblOwningSDKHeaderDeclarationContext.DeclarationContextId,
                     QualifiedTypeId = variable.QualifiedType.SaveOrGetId("Variable.QualifiedTypeId", tblSdkHeaderFile, noRecurse, true),
-                    LocationIdentifier = (long) variable.LocationIdentifier,
+                    LocationIdentifier = variable.LocationIdentifier,
                     Mangled = variable.Mangled
                 };
             });
@@ -544,9 +544,9 @@ namespace VisualStudioProvider.PRILELIX.Headers
             if (!noRecurse && !notExists)
             {
                 bool saveRequired = false;
-                if (tblSdkHeaderVariable.LocationIdentifier != (long) variable.LocationIdentifier)
+                if (tblSdkHeaderVariable.LocationIdentifier != variable.LocationIdentifier)
                 {
-                    tblSdkHeaderVariable.LocationIdentifier = (long) variable.LocationIdentifier;
+                    tblSdkHeaderVariable.LocationIdentifier = variable.LocationIdentifier;
                     saveRequired = true;
                 }
                 if (tblSdkHeaderVariable.Mangled != variable.Mangled)
@@ -835,7 +835,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                     BitWidthIntegerValueId = field.BitWidth?.SaveOrGetId("Field.BitWidthIntegerValueId", tblSdkHeaderFile, noRecurse, true),
                     QualifiedTypeId = field.QualifiedType.SaveOrGetId("Field.QualifiedTypeId", tblSdkHeaderFile, noRecurse, true),
                     FieldIndex = field.FieldIndex,
-                    LocationIdentifier = (long) field.LocationIdentifier,
+                    LocationIdentifier = field.LocationIdentifier,
                     IsBitField = field.IsBitField
                 };
             });
@@ -849,9 +849,9 @@ namespace VisualStudioProvider.PRILELIX.Headers
                     tblSdkHeaderField.FieldIndex = field.FieldIndex;
                     saveRequired = true;
                 }
-                if (tblSdkHeaderField.LocationIdentifier != (long) field.LocationIdentifier)
+                if (tblSdkHeaderField.LocationIdentifier != field.LocationIdentifier)
                 {
-                    tblSdkHeaderField.LocationIdentifier = (long) field.LocationIdentifier;
+                    tblSdkHeaderField.LocationIdentifier = field.LocationIdentifier;
                     saveRequired = true;
                 }
                 if (tblSdkHeaderField.IsBitField != field.IsBitField)

@@ -292,7 +292,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                     TemplateId = Guid.NewGuid(),
                     HeaderFileId = tblSdkHeaderFile.HeaderFileId,
                     TemplateDeclarationId = template.TemplateDeclaration.SaveOrGetId("Template.TemplateDeclarationId", tblSdkHeaderFile: tblSdkHeaderFile, noRecurse: noRecurse, checkInheritingSave: true),
-                    LocationIdentifier = (long)template.LocationIdentifier,
+                    LocationIdentifier = template.LocationIdentifier,
                 };
             });
             if (!notExists)
@@ -304,9 +304,9 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 //Attempt to set any changed values
                 var requiresSave = false;
                 
-                if (result.LocationIdentifier != (long)template.LocationIdentifier)
+                if (result.LocationIdentifier != template.LocationIdentifier)
                 {
-                    result.LocationIdentifier = (long)template.LocationIdentifier;
+                    result.LocationIdentifier = template.LocationIdentifier;
                     requiresSave = true;
                 }
                 if (requiresSave)
@@ -447,7 +447,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                     TypeDefNameDeclId = Guid.NewGuid(),
                     HeaderFileId = tblSdkHeaderFile.HeaderFileId,
                     QualifiedTypeId = typeDefNameDecl.QualifiedType.SaveOrGetId("TypeDefNameDecl.QualifiedTypeId", tblSdkHeaderFile: tblSdkHeaderFile, noRecurse: noRecurse, checkInheritingSave: true),
-                    LocationIdentifier = (long)typeDefNameDecl.LocationIdentifier,
+                    LocationIdentifier = typeDefNameDecl.LocationIdentifier,
                 };
             });
             if (!notExists)
@@ -459,9 +459,9 @@ namespace VisualStudioProvider.PRILELIX.Headers
                 //Attempt to set any changed values
                 var requiresSave = false;
                 
-                if (result.LocationIdentifier != (long)typeDefNameDecl.LocationIdentifier)
+                if (result.LocationIdentifier != typeDefNameDecl.LocationIdentifier)
                 {
-                    result.LocationIdentifier = (long)typeDefNameDecl.LocationIdentifier;
+                    result.LocationIdentifier = typeDefNameDecl.LocationIdentifier;
                     requiresSave = true;
                 }
                 if (requiresSave)

@@ -27,15 +27,15 @@ namespace VisualStudioProvider.PRILELIX.Headers {
 				return new SDKInterfaceLibrary.Entities.tblSDKHeaderVarTemplate {
 					VarTemplateId = Guid.NewGuid(),
 					HeaderFileId = tblSdkHeaderFile.HeaderFileId,
-					LocationIdentifier = (long)varTemplate.LocationIdentifier
+					LocationIdentifier = varTemplate.LocationIdentifier
 				};
 			});
 			if (!notExists)
 				WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", "VarTemplate")));
 			if (!noRecurse && !notExists) {
 				bool save = false;
-				if (tblVarTemplate.LocationIdentifier != (long)varTemplate.LocationIdentifier) {
-					tblVarTemplate.LocationIdentifier = (long)varTemplate.LocationIdentifier;
+				if (tblVarTemplate.LocationIdentifier != varTemplate.LocationIdentifier) {
+					tblVarTemplate.LocationIdentifier = varTemplate.LocationIdentifier;
 					save = true;
 				}
 				if (save)
@@ -204,15 +204,15 @@ namespace VisualStudioProvider.PRILELIX.Headers {
 					AccessSpecifierDeclId = Guid.NewGuid(),
 					HeaderFileId = tblSdkHeaderFile.HeaderFileId,
 					OwningClassId = accessSpecifierDecl.OwningClass.SaveOrGetId("AccessSpecifierDecl.OwningClassId", tblSdkHeaderFile, noRecurse, true),
-					LocationIdentifier = (long)accessSpecifierDecl.LocationIdentifier,
+					LocationIdentifier = accessSpecifierDecl.LocationIdentifier,
 				};
 			});
 			if (!notExists)
 				WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", "AccessSpecifierDecl")));
 			if (!noRecurse && !notExists) {
 				bool save = false;
-				if (tblAccessSpecifierDecl.LocationIdentifier != (long)accessSpecifierDecl.LocationIdentifier) {
-					tblAccessSpecifierDecl.LocationIdentifier = (long)accessSpecifierDecl.LocationIdentifier;
+				if (tblAccessSpecifierDecl.LocationIdentifier != accessSpecifierDecl.LocationIdentifier) {
+					tblAccessSpecifierDecl.LocationIdentifier = accessSpecifierDecl.LocationIdentifier;
 					save = true;
 				}
 				if (save)
@@ -249,15 +249,15 @@ namespace VisualStudioProvider.PRILELIX.Headers {
 					AccessSpecifierDeclId = Guid.NewGuid(),
 					HeaderFileId = tblSdkHeaderFile.HeaderFileId,
 					OwningClassId = tblOwningSDKHeaderClass.ClassId,
-					LocationIdentifier = (long)accessSpecifierDecl.LocationIdentifier,
+					LocationIdentifier = accessSpecifierDecl.LocationIdentifier,
 				};
 			});
 			if (!notExists)
 				WriteLog(thisType, new EventArgs<string>(string.Format("{0} already exists", "AccessSpecifierDecl")));
 			if (!noRecurse && !notExists) {
 				bool save = false;
-				if (tblAccessSpecifierDecl.LocationIdentifier != (long)accessSpecifierDecl.LocationIdentifier) {
-					tblAccessSpecifierDecl.LocationIdentifier = (long)accessSpecifierDecl.LocationIdentifier;
+				if (tblAccessSpecifierDecl.LocationIdentifier != accessSpecifierDecl.LocationIdentifier) {
+					tblAccessSpecifierDecl.LocationIdentifier = accessSpecifierDecl.LocationIdentifier;
 					save = true;
 				}
 				if (save)

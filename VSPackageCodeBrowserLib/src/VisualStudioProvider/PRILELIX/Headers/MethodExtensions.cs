@@ -60,7 +60,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                         HeaderFileId = tblSdkHeaderFile.HeaderFileId,
                         OwningClassId = method.OwningClass.SaveOrGetId("Method." + nameof(SDKInterfaceLibrary.Entities.tblSDKHeaderMethod.OwningClassId), tblSdkHeaderFile, noRecurse, true),
                         ConversionTypeQualifiedTypeId = method.ConversionType.SaveOrGetId("Method." + nameof(SDKInterfaceLibrary.Entities.tblSDKHeaderMethod.ConversionTypeQualifiedTypeId), tblSdkHeaderFile, noRecurse, true),
-                        LocationIdentifier = (long)method.LocationIdentifier,
+                        LocationIdentifier = method.LocationIdentifier,
                         IsConst = method.IsConst,
                         IsCopyConstructor = method.IsCopyConstructor,
                         IsDefaultConstructor = method.IsDefaultConstructor,
@@ -81,7 +81,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 var modified = false;
 
-                if (tblSDKHeaderMethod.LocationIdentifier != (long)method.LocationIdentifier) { tblSDKHeaderMethod.LocationIdentifier = (long)method.LocationIdentifier; modified = true; }
+                if (tblSDKHeaderMethod.LocationIdentifier != method.LocationIdentifier) { tblSDKHeaderMethod.LocationIdentifier = method.LocationIdentifier; modified = true; }
                 if (tblSDKHeaderMethod.IsConst != method.IsConst) { tblSDKHeaderMethod.IsConst = method.IsConst; modified = true; }
                 if (tblSDKHeaderMethod.IsCopyConstructor != method.IsCopyConstructor) { tblSDKHeaderMethod.IsCopyConstructor = method.IsCopyConstructor; modified = true; }
                 if (tblSDKHeaderMethod.IsDefaultConstructor != method.IsDefaultConstructor) { tblSDKHeaderMethod.IsDefaultConstructor = method.IsDefaultConstructor; modified = true; }
@@ -157,7 +157,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
                         HeaderFileId = tblSdkHeaderFile.HeaderFileId,
                         OwningClassId = tblOwningSDKHeaderClass.ClassId,
                         ConversionTypeQualifiedTypeId = method.ConversionType.SaveOrGetId("Method." + nameof(SDKInterfaceLibrary.Entities.tblSDKHeaderMethod.ConversionTypeQualifiedTypeId), tblSdkHeaderFile, noRecurse, true),
-                        LocationIdentifier = (long)method.LocationIdentifier,
+                        LocationIdentifier = method.LocationIdentifier,
                         IsConst = method.IsConst,
                         IsCopyConstructor = method.IsCopyConstructor,
                         IsDefaultConstructor = method.IsDefaultConstructor,
@@ -178,7 +178,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
             {
                 var modified = false;
 
-                if (tblSDKHeaderMethod.LocationIdentifier != (long)method.LocationIdentifier) { tblSDKHeaderMethod.LocationIdentifier = (long)method.LocationIdentifier; modified = true; }
+                if (tblSDKHeaderMethod.LocationIdentifier != method.LocationIdentifier) { tblSDKHeaderMethod.LocationIdentifier = method.LocationIdentifier; modified = true; }
                 if (tblSDKHeaderMethod.IsConst != method.IsConst) { tblSDKHeaderMethod.IsConst = method.IsConst; modified = true; }
                 if (tblSDKHeaderMethod.IsCopyConstructor != method.IsCopyConstructor) { tblSDKHeaderMethod.IsCopyConstructor = method.IsCopyConstructor; modified = true; }
                 if (tblSDKHeaderMethod.IsDefaultConstructor != method.IsDefaultConstructor) { tblSDKHeaderMethod.IsDefaultConstructor = method.IsDefaultConstructor; modified = true; }
