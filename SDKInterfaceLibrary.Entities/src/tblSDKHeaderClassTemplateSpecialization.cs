@@ -7,12 +7,12 @@ namespace SDKInterfaceLibrary.Entities
     {
         public static tblSDKHeaderClassTemplateSpecialization CreatetblSDKHeaderClassTemplateSpecialization(global::System.Guid classTemplateSpecializationId, global::System.Guid headerFileId, long locationIdentifier, string specializationKind)
         {
-            tblSDKHeaderClassTemplateSpecialization atblSDKHeaderClassTemplateSpecialization = new tblSDKHeaderClassTemplateSpecialization();
-            atblSDKHeaderClassTemplateSpecialization.ClassTemplateSpecializationId = classTemplateSpecializationId;
-            atblSDKHeaderClassTemplateSpecialization.HeaderFileId = headerFileId;
-            atblSDKHeaderClassTemplateSpecialization.LocationIdentifier = locationIdentifier;
-            atblSDKHeaderClassTemplateSpecialization.SpecializationKind = specializationKind;
-            return atblSDKHeaderClassTemplateSpecialization;
+            tblSDKHeaderClassTemplateSpecialization tblSDKHeaderClassTemplateSpecialization = new tblSDKHeaderClassTemplateSpecialization();
+            tblSDKHeaderClassTemplateSpecialization.ClassTemplateSpecializationId = classTemplateSpecializationId;
+            tblSDKHeaderClassTemplateSpecialization.HeaderFileId = headerFileId;
+            tblSDKHeaderClassTemplateSpecialization.LocationIdentifier = locationIdentifier;
+            tblSDKHeaderClassTemplateSpecialization.SpecializationKind = specializationKind;
+            return tblSDKHeaderClassTemplateSpecialization;
         }
         [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]

@@ -24,15 +24,15 @@ namespace SDKInterfaceLibrary.Entities
         /// <param name="debugText">Initial value of the DebugText property.</param>
         public static tblSDKHeaderDeclarationContext CreatetblSDKHeaderDeclarationContext(global::System.Guid declarationContextId, global::System.Guid headerFileId, global::System.Int64 locationIdentifier, global::System.String name, global::System.Boolean isAnonymous, global::System.String access, global::System.String debugText)
         {
-            tblSDKHeaderDeclarationContext tblsdkHeaderDeclarationContext = new tblSDKHeaderDeclarationContext();
-            tblsdkHeaderDeclarationContext.DeclarationContextId = declarationContextId;
-            tblsdkHeaderDeclarationContext.HeaderFileId = headerFileId;
-            tblsdkHeaderDeclarationContext.LocationIdentifier = locationIdentifier;
-            tblsdkHeaderDeclarationContext.Name = name;
-            tblsdkHeaderDeclarationContext.IsAnonymous = isAnonymous;
-            tblsdkHeaderDeclarationContext.Access = access;
-            tblsdkHeaderDeclarationContext.DebugText = debugText;
-            return tblsdkHeaderDeclarationContext;
+            tblSDKHeaderDeclarationContext tblSDKHeaderDeclarationContext = new tblSDKHeaderDeclarationContext();
+            tblSDKHeaderDeclarationContext.DeclarationContextId = declarationContextId;
+            tblSDKHeaderDeclarationContext.HeaderFileId = headerFileId;
+            tblSDKHeaderDeclarationContext.LocationIdentifier = locationIdentifier;
+            tblSDKHeaderDeclarationContext.Name = name;
+            tblSDKHeaderDeclarationContext.IsAnonymous = isAnonymous;
+            tblSDKHeaderDeclarationContext.Access = access;
+            tblSDKHeaderDeclarationContext.DebugText = debugText;
+            return tblSDKHeaderDeclarationContext;
         }
         #endregion
         #region Primitive Properties

@@ -19,10 +19,10 @@ namespace SDKInterfaceLibrary.Entities
         /// <param name="headerFileId">Initial value of the HeaderFileId property.</param>
         public static tblSDKHeaderDependentNameType CreatetblSDKHeaderDependentNameType(global::System.Guid dependentNameTypeId, global::System.Guid headerFileId)
         {
-            tblSDKHeaderDependentNameType tblsdkHeaderDependentNameType = new tblSDKHeaderDependentNameType();
-            tblsdkHeaderDependentNameType.DependentNameTypeId = dependentNameTypeId;
-            tblsdkHeaderDependentNameType.HeaderFileId = headerFileId;
-            return tblsdkHeaderDependentNameType;
+            tblSDKHeaderDependentNameType tblSDKHeaderDependentNameType = new tblSDKHeaderDependentNameType();
+            tblSDKHeaderDependentNameType.DependentNameTypeId = dependentNameTypeId;
+            tblSDKHeaderDependentNameType.HeaderFileId = headerFileId;
+            return tblSDKHeaderDependentNameType;
         }
         #endregion
         #region Primitive Properties

@@ -14,10 +14,10 @@ namespace SDKInterfaceLibrary.Entities
     {
         public static tblSDKHeaderInjectedClassNameType CreatetblSDKHeaderInjectedClassNameType(global::System.Guid injectedClassNameTypeId, global::System.Guid headerFileId)
         {
-            tblSDKHeaderInjectedClassNameType tblsdkheaderinjectedclassnametype = new tblSDKHeaderInjectedClassNameType();
-            tblsdkheaderinjectedclassnametype.InjectedClassNameTypeId = injectedClassNameTypeId;
-            tblsdkheaderinjectedclassnametype.HeaderFileId = headerFileId;
-            return tblsdkheaderinjectedclassnametype;
+            tblSDKHeaderInjectedClassNameType tblSDKHeaderInjectedClassNameType = new tblSDKHeaderInjectedClassNameType();
+            tblSDKHeaderInjectedClassNameType.InjectedClassNameTypeId = injectedClassNameTypeId;
+            tblSDKHeaderInjectedClassNameType.HeaderFileId = headerFileId;
+            return tblSDKHeaderInjectedClassNameType;
         }
 
         private global::System.Guid _InjectedClassNameTypeId;

@@ -14,11 +14,11 @@ namespace SDKInterfaceLibrary.Entities
     {
         public static tblSDKHeaderInlineCommandComment CreatetblSDKHeaderInlineCommandComment(global::System.Guid inlineCommandCommentId, global::System.Guid headerFileId, global::System.String commentRenderKind)
         {
-            tblSDKHeaderInlineCommandComment tblsdkheaderinlinecommandcomment = new tblSDKHeaderInlineCommandComment();
-            tblsdkheaderinlinecommandcomment.InlineCommandCommentId = inlineCommandCommentId;
-            tblsdkheaderinlinecommandcomment.HeaderFileId = headerFileId;
-            tblsdkheaderinlinecommandcomment.CommentRenderKind = commentRenderKind;
-            return tblsdkheaderinlinecommandcomment;
+            tblSDKHeaderInlineCommandComment tblSDKHeaderInlineCommandComment = new tblSDKHeaderInlineCommandComment();
+            tblSDKHeaderInlineCommandComment.InlineCommandCommentId = inlineCommandCommentId;
+            tblSDKHeaderInlineCommandComment.HeaderFileId = headerFileId;
+            tblSDKHeaderInlineCommandComment.CommentRenderKind = commentRenderKind;
+            return tblSDKHeaderInlineCommandComment;
         }
 
         private global::System.Guid _InlineCommandCommentId;
