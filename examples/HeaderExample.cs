@@ -5,7 +5,7 @@ using System.Linq;
 using SDKInterfaceLibrary.Entities;
 using VisualStudioProvider.PRILELIX.Headers;
 
-// Part 001 on a new SQLite database: a header's global scope and the header itself are built in code and saved node by
+// HeaderEntityExtensions (VSPackageCodeBrowserLib) on a new SQLite database: a header's global scope and the header itself are built in code and saved node by
 // node through HeaderEntityExtensions with the log printed (indented), saved again, and the row counts and ids compared.
 public static class HeaderExample
 {

@@ -3,7 +3,7 @@ using System.IO;
 using System.Linq;
 using SDKInterfaceLibrary.Entities;
 
-// SDK interface library model (part 003) on a new SQLite database: a header file with a class,
+// SDK interface library model (SDKInterfaceLibrary.Entities) on a new SQLite database: a header file with a class,
 // a method and a field stored through SdkInterfaceLibraryEntities, then listed back from a new context.
 public static class SdkInterfaceLibraryExample
 {

@@ -7,7 +7,7 @@ using AbstraX;
 using AbstraX.DataAnnotations;
 using Tortevex.Entities;
 
-// Tortevex entities (parts 002 and 004) on a fresh SQLite database (App.config's TortevexEntities):
+// Tortevex entities (Tortevex.Entities and ApplicationGenerator.Interfaces) on a fresh SQLite database (App.config's TortevexEntities):
 // a user with a publisher and a course, the registered query run as that user, the page resources,
 // and the Guid of a class marked [AbstraxProvider].
 public static class TortevexExample

@@ -4,9 +4,9 @@ namespace Tortevex.Entities
     using System.Runtime.CompilerServices;
     using SDKInterfaceLibrary.Entities;
 
-    // TortevexEntities shares part 003's SQLite provider set-up (EF6 takes one DbConfiguration per process).
-    // It joins when this library is loaded, before the first context, as 003's own does: a
-    // [DbConfigurationType] on the context would make EF build the configuration while 003's loading sets it too.
+    // TortevexEntities shares SDKInterfaceLibrary.Entities' SQLite provider set-up (EF6 takes one DbConfiguration per process).
+    // It joins when this library is loaded, before the first context, as SDKInterfaceLibrary.Entities' own does: a
+    // [DbConfigurationType] on the context would make EF build the configuration while SDKInterfaceLibrary.Entities' loading sets it too.
     internal static class SQLiteSetup
     {
         [ModuleInitializer]

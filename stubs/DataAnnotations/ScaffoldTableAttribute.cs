@@ -1,5 +1,5 @@
 // Stand-in for System.ComponentModel.DataAnnotations.ScaffoldTableAttribute of the .NET Framework
-// (System.ComponentModel.DataAnnotations.dll), which .NET 10 lacks: part 002 marks a metadata class with it.
+// (System.ComponentModel.DataAnnotations.dll), which .NET 10 lacks: Tortevex.Entities marks a metadata class with it.
 namespace System.ComponentModel.DataAnnotations
 {
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]

@@ -10,7 +10,7 @@ using Xunit;
 
 public class TortevexEntitiesTests
 {
-    // one fresh database file per test run, made from the schema script that 002 ships
+    // one fresh database file per test run, made from the schema script that Tortevex.Entities ships
     static TortevexEntitiesTests()
     {
         File.Delete(Path.Combine(AppContext.BaseDirectory, "tortevex-tests.db"));
