@@ -181,9 +181,9 @@ namespace VisualStudioProvider.PRILELIX.Headers
         public static void SaveAll(this IEnumerable<BlockCommandCommentArgument> arguments, string parentPropertyName, tblSDKHeaderFile tblSdkHeaderFile, tblSDKHeaderBlockCommandComment tblSDKHeaderBlockCommandComment)
         {
             var index = 0;
-            foreach (var i in arguments)
+            foreach (var argument in arguments)
             {
-                i.Save(string.Format("{0}[{1}]", parentPropertyName, index), tblSdkHeaderFile, tblSDKHeaderBlockCommandComment);
+                argument.Save(string.Format("{0}[{1}]", parentPropertyName, index), tblSdkHeaderFile, tblSDKHeaderBlockCommandComment);
                 index++;
             }
         }
@@ -386,9 +386,9 @@ namespace VisualStudioProvider.PRILELIX.Headers
         public static void SaveAll(this IEnumerable<BaseClassSpecifier> baseClassSpecifiers, string parentPropertyName, tblSDKHeaderFile tblSdkHeaderFile, tblSDKHeaderClass tblSDKHeaderClass)
         {
             var index = 0;
-            foreach (var i in baseClassSpecifiers)
+            foreach (var baseClassSpecifier in baseClassSpecifiers)
             {
-                i.Save(string.Format("{0}[{1}]", parentPropertyName, index), tblSdkHeaderFile, tblSDKHeaderClass);
+                baseClassSpecifier.Save(string.Format("{0}[{1}]", parentPropertyName, index), tblSdkHeaderFile, tblSDKHeaderClass);
                 index++;
             }
         }
@@ -408,9 +408,9 @@ namespace VisualStudioProvider.PRILELIX.Headers
         public static void SaveAll(this IEnumerable<Field> fields, string parentPropertyName, tblSDKHeaderFile tblSdkHeaderFile, tblSDKHeaderClass tblSDKHeaderClass)
         {
             var index = 0;
-            foreach (var i in fields)
+            foreach (var field in fields)
             {
-                i.Save(string.Format("{0}[{1}]", parentPropertyName, index), tblSdkHeaderFile, tblSDKHeaderClass);
+                field.Save(string.Format("{0}[{1}]", parentPropertyName, index), tblSdkHeaderFile, tblSDKHeaderClass);
                 index++;
             }
         }
@@ -430,9 +430,9 @@ namespace VisualStudioProvider.PRILELIX.Headers
         public static void SaveAll(this IEnumerable<Method> methods, string parentPropertyName, tblSDKHeaderFile tblSdkHeaderFile, tblSDKHeaderClass tblSDKHeaderClass)
         {
             var index = 0;
-            foreach (var i in methods)
+            foreach (var method in methods)
             {
-                i.Save(string.Format("{0}[{1}]", parentPropertyName, index), tblSdkHeaderFile, tblSDKHeaderClass);
+                method.Save(string.Format("{0}[{1}]", parentPropertyName, index), tblSdkHeaderFile, tblSDKHeaderClass);
                 index++;
             }
         }

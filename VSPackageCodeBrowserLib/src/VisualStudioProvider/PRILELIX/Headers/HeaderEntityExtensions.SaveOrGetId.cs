@@ -65,7 +65,7 @@ namespace VisualStudioProvider.PRILELIX.Headers
 
         #region SaveOrGetId
 
-        // The SaveOrGetId that the first commit calls and lacks, those of the types whose DoSave had none to call,
+        // The SaveOrGetId that the other pieces call and do not hold, those of the types that DoSave saves,
         // and the owner-aware ones that set the owner column from the owner row handed down by SaveAll.
         public static Guid? SaveOrGetId(this QualifiedType qualifiedType, string parentPropertyName, tblSDKHeaderFile tblSdkHeaderFile, bool noRecurse = false, bool checkInheritingSave = false)
         {
