@@ -737,7 +737,7 @@ class FileHashes
 	public static FileHashes Load(string file)
 	{
 		var stream = global::System.IO.File.Open(file, global::System.IO.FileMode.OpenOrCreate);
-		var obj = new FileHashes();
+		var hashes = new FileHashes();
 		if (stream.Length > 0)
 		{
 			var reader = new global::System.IO.StreamReader(stream);
@@ -747,19 +747,19 @@ class FileHashes
 				var separator = line.IndexOf('\t');
 				int hash;
 				if (separator > 0 && int.TryParse(line.Substring(0, separator), global::System.Globalization.NumberStyles.Integer, global::System.Globalization.CultureInfo.InvariantCulture, out hash))
-					obj.fileHashes[line.Substring(separator + 1)] = hash;
+					hashes.fileHashes[line.Substring(separator + 1)] = hash;
 			}
 		}
-		obj.serializedFile = file;
+		hashes.serializedFile = file;
 		stream.Close();
-		return obj;
+		return hashes;
 	}
 
-	public static void Save(FileHashes obj, string file)
+	public static void Save(FileHashes hashes, string file)
 	{
 		global::System.IO.Stream stream = global::System.IO.File.Open(file, global::System.IO.FileMode.Create);
 		var writer = new global::System.IO.StreamWriter(stream);
-		foreach (var entry in obj.fileHashes)
+		foreach (var entry in hashes.fileHashes)
 			writer.WriteLine(entry.Value.ToString(global::System.Globalization.CultureInfo.InvariantCulture) + "\t" + entry.Key);
 		writer.Flush();
 		stream.Close();
@@ -770,30 +770,30 @@ public static class Glob
 {
 	public static string[] GetFiles(string[] patterns)
 	{
-		var fs = new global::System.Collections.Generic.List<string>();
+		var files = new global::System.Collections.Generic.List<string>();
 
 		foreach (var pattern in patterns)
-			fs.AddRange(GetFiles(pattern));
+			files.AddRange(GetFiles(pattern));
 
-		var r = new string[fs.Count];
-		fs.CopyTo(r, 0);
-		return r;
+		var result = new string[files.Count];
+		files.CopyTo(result, 0);
+		return result;
 	}
 
-	public static string[] GetFiles(string patternlist)
+	public static string[] GetFiles(string patternList)
 	{
-		var fs = new global::System.Collections.Generic.List<string>();
+		var files = new global::System.Collections.Generic.List<string>();
 
-		foreach (var pattern in patternlist.Split(global::System.IO.Path.GetInvalidPathChars()))
+		foreach (var pattern in patternList.Split(global::System.IO.Path.GetInvalidPathChars()))
 		{
 			var dir = global::System.IO.Path.GetDirectoryName(pattern);
 			if (string.IsNullOrEmpty(dir))
 				dir = global::System.IO.Directory.GetCurrentDirectory();
-			fs.AddRange(global::System.IO.Directory.GetFiles(global::System.IO.Path.GetFullPath(dir), global::System.IO.Path.GetFileName(pattern)));
+			files.AddRange(global::System.IO.Directory.GetFiles(global::System.IO.Path.GetFullPath(dir), global::System.IO.Path.GetFileName(pattern)));
 		}
 
-		var r = new string[fs.Count];
-		fs.CopyTo(r, 0);
-		return r;
+		var result = new string[files.Count];
+		files.CopyTo(result, 0);
+		return result;
 	}
 }
