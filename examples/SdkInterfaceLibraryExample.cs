@@ -10,26 +10,26 @@ public static class SdkInterfaceLibraryExample
     public static int Run(string[] args)
     {
         var file = args.Length > 0 ? args[0] : Path.Combine(Path.GetTempPath(), "sdkinterfacelibrary-example.db");
-        var connection = SdkInterfaceLibraryDatabase.Create(file);
+        var connectionString = SdkInterfaceLibraryDatabase.Create(file);
 
-        using (var context = new SdkInterfaceLibraryEntities(connection))
+        using (var context = new SdkInterfaceLibraryEntities(connectionString))
         {
             var header = new tblSDKHeaderFile { HeaderFileId = Guid.NewGuid(), HeaderFileName = "shapes.h", ParsedSuccessfully = true, tblVendorSDK = tblVendorSDK.CreatetblVendorSDK(Guid.NewGuid()) };
-            var type = tblSDKHeaderClass.CreatetblSDKHeaderClass(Guid.NewGuid(), header.HeaderFileId, 12, "Circle", false, false, false, false, false, false, false, false, false);
-            type.tblSDKHeaderMethods.Add(tblSDKHeaderMethod.CreatetblSDKHeaderMethod(Guid.NewGuid(), header.HeaderFileId, 14, true, false, false, false, false, false, false, false));
-            type.tblSDKHeaderFields.Add(tblSDKHeaderField.CreatetblSDKHeaderField(Guid.NewGuid(), header.HeaderFileId, 0, 16, false));
+            var @class = tblSDKHeaderClass.CreatetblSDKHeaderClass(Guid.NewGuid(), header.HeaderFileId, 12, "Circle", false, false, false, false, false, false, false, false, false);
+            @class.tblSDKHeaderMethods.Add(tblSDKHeaderMethod.CreatetblSDKHeaderMethod(Guid.NewGuid(), header.HeaderFileId, 14, true, false, false, false, false, false, false, false));
+            @class.tblSDKHeaderFields.Add(tblSDKHeaderField.CreatetblSDKHeaderField(Guid.NewGuid(), header.HeaderFileId, 0, 16, false));
             context.tblSDKHeaderFiles.AddObject(header);
-            context.tblSDKHeaderClasses.AddObject(type);
+            context.tblSDKHeaderClasses.AddObject(@class);
             context.SaveChanges();
         }
 
-        using (var context = new SdkInterfaceLibraryEntities(connection))
+        using (var context = new SdkInterfaceLibraryEntities(connectionString))
         {
-            foreach (var type in context.tblSDKHeaderClasses)
+            foreach (var @class in context.tblSDKHeaderClasses)
             {
-                Console.WriteLine("{0}: class {1} (line {2})", type.tblSDKHeaderFile.HeaderFileName, type.ClassName, type.LocationIdentifier);
-                type.tblSDKHeaderMethods.ToList().ForEach(m => Console.WriteLine("  method at line {0}, const: {1}", m.LocationIdentifier, m.IsConst));
-                type.tblSDKHeaderFields.ToList().ForEach(f => Console.WriteLine("  field {0} at line {1}", f.FieldIndex, f.LocationIdentifier));
+                Console.WriteLine("{0}: class {1} (line {2})", @class.tblSDKHeaderFile.HeaderFileName, @class.ClassName, @class.LocationIdentifier);
+                @class.tblSDKHeaderMethods.ToList().ForEach(m => Console.WriteLine("  method at line {0}, const: {1}", m.LocationIdentifier, m.IsConst));
+                @class.tblSDKHeaderFields.ToList().ForEach(f => Console.WriteLine("  field {0} at line {1}", f.FieldIndex, f.LocationIdentifier));
             }
         }
 

@@ -9,18 +9,18 @@ public class FileHashesTests
     public void UpdateHash_TellsNewAndChangedFiles_AndKeepsThemOnDisk()
     {
         var dir = Directory.CreateTempSubdirectory().FullName;
-        var store = Path.Combine(dir, "hashes.txt");
+        var hashFile = Path.Combine(dir, "hashes.txt");
 
-        var hashes = FileHashes.Load(store);
-        Assert.True(File.Exists(store));
+        var hashes = FileHashes.Load(hashFile);
+        Assert.True(File.Exists(hashFile));
         Assert.True(hashes.UpdateHash("a.h", 1));   // new
         Assert.False(hashes.UpdateHash("a.h", 1));  // same hash
         Assert.True(hashes.UpdateHash("a.h", 2));   // changed
 
-        var reloaded = FileHashes.Load(store);
+        var reloaded = FileHashes.Load(hashFile);
         Assert.False(reloaded.UpdateHash("a.h", 2));
         Assert.True(reloaded.UpdateHash("b.h", 2));
-        Assert.Equal(new[] { "2\ta.h", "2\tb.h" }, File.ReadAllLines(store));
+        Assert.Equal(new[] { "2\ta.h", "2\tb.h" }, File.ReadAllLines(hashFile));
     }
 }
 

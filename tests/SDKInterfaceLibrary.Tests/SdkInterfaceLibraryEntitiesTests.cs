@@ -8,7 +8,7 @@ using Xunit;
 
 public class SdkInterfaceLibraryEntitiesTests
 {
-    readonly string connection = SdkInterfaceLibraryDatabase.Create(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db"));
+    readonly string connectionString = SdkInterfaceLibraryDatabase.Create(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db"));
 
     static tblSDKHeaderFile HeaderFile(SdkInterfaceLibraryEntities context, string name)
     {
@@ -26,27 +26,27 @@ public class SdkInterfaceLibraryEntitiesTests
     [Fact]
     public void HeaderClassWithMethodAndFieldIsSavedAndReadBack()
     {
-        using (var context = new SdkInterfaceLibraryEntities(connection))
+        using (var context = new SdkInterfaceLibraryEntities(connectionString))
         {
             var file = HeaderFile(context, "widget.h");
-            var type = Class(file, "Widget");
-            type.tblSDKHeaderMethods.Add(Method(file));
-            type.tblSDKHeaderFields.Add(tblSDKHeaderField.CreatetblSDKHeaderField(Guid.NewGuid(), file.HeaderFileId, 4, 3, false));
-            context.tblSDKHeaderClasses.AddObject(type);
+            var @class = Class(file, "Widget");
+            @class.tblSDKHeaderMethods.Add(Method(file));
+            @class.tblSDKHeaderFields.Add(tblSDKHeaderField.CreatetblSDKHeaderField(Guid.NewGuid(), file.HeaderFileId, 4, 3, false));
+            context.tblSDKHeaderClasses.AddObject(@class);
             context.SaveChanges();
         }
 
-        using (var context = new SdkInterfaceLibraryEntities(connection))
+        using (var context = new SdkInterfaceLibraryEntities(connectionString))
         {
-            var type = context.tblSDKHeaderClasses.Single(c => c.ClassName == "Widget");
-            Assert.Equal("widget.h", type.tblSDKHeaderFile.HeaderFileName);
-            var method = type.tblSDKHeaderMethods.Single();
+            var @class = context.tblSDKHeaderClasses.Single(c => c.ClassName == "Widget");
+            Assert.Equal("widget.h", @class.tblSDKHeaderFile.HeaderFileName);
+            var method = @class.tblSDKHeaderMethods.Single();
             Assert.True(method.IsConst);
             Assert.Equal(2, method.LocationIdentifier);
-            Assert.Same(type, method.tblSDKHeaderClass);
-            var field = context.tblSDKHeaderFields.Single(f => f.OwningClassId == type.ClassId);
+            Assert.Same(@class, method.tblSDKHeaderClass);
+            var field = context.tblSDKHeaderFields.Single(f => f.OwningClassId == @class.ClassId);
             Assert.Equal(4, field.FieldIndex);
-            Assert.Same(field, type.tblSDKHeaderFields.Single());
+            Assert.Same(field, @class.tblSDKHeaderFields.Single());
         }
     }
 
@@ -54,14 +54,14 @@ public class SdkInterfaceLibraryEntitiesTests
     public void LookupByGuidKeyFindsTheRow()
     {
         Guid id;
-        using (var context = new SdkInterfaceLibraryEntities(connection))
+        using (var context = new SdkInterfaceLibraryEntities(connectionString))
         {
             HeaderFile(context, "a.h");
             id = HeaderFile(context, "b.h").HeaderFileId;
             context.SaveChanges();
         }
 
-        using (var context = new SdkInterfaceLibraryEntities(connection))
+        using (var context = new SdkInterfaceLibraryEntities(connectionString))
         {
             Assert.Equal("b.h", context.tblSDKHeaderFiles.Single(f => f.HeaderFileId == id).HeaderFileName);
             Assert.Empty(context.tblSDKHeaderFiles.Where(f => f.HeaderFileId == Guid.NewGuid()));
@@ -71,11 +71,11 @@ public class SdkInterfaceLibraryEntitiesTests
     [Fact]
     public void RequiredStringLeftNullIsRefused()
     {
-        using (var context = new SdkInterfaceLibraryEntities(connection))
+        using (var context = new SdkInterfaceLibraryEntities(connectionString))
         {
-            var type = Class(HeaderFile(context, "c.h"), "C");
-            Assert.Throws<ConstraintException>(() => type.ClassName = null);
-            context.tblSDKHeaderClasses.AddObject(new tblSDKHeaderClass { ClassId = Guid.NewGuid(), HeaderFileId = type.HeaderFileId });
+            var @class = Class(HeaderFile(context, "c.h"), "C");
+            Assert.Throws<ConstraintException>(() => @class.ClassName = null);
+            context.tblSDKHeaderClasses.AddObject(new tblSDKHeaderClass { ClassId = Guid.NewGuid(), HeaderFileId = @class.HeaderFileId });
             Assert.Throws<UpdateException>(() => context.SaveChanges());
         }
     }
@@ -84,18 +84,18 @@ public class SdkInterfaceLibraryEntitiesTests
     public void RelationshipSetFromOneEndIsSeenFromTheOther()
     {
         Guid classId;
-        using (var context = new SdkInterfaceLibraryEntities(connection))
+        using (var context = new SdkInterfaceLibraryEntities(connectionString))
         {
             var file = HeaderFile(context, "d.h");
-            var type = Class(file, "D");
+            var @class = Class(file, "D");
             var method = Method(file);
-            method.tblSDKHeaderClass = type;
+            method.tblSDKHeaderClass = @class;
             context.tblSDKHeaderMethods.AddObject(method);
-            classId = type.ClassId;
+            classId = @class.ClassId;
             context.SaveChanges();
         }
 
-        using (var context = new SdkInterfaceLibraryEntities(connection))
+        using (var context = new SdkInterfaceLibraryEntities(connectionString))
         {
             var method = context.tblSDKHeaderClasses.Single(c => c.ClassId == classId).tblSDKHeaderMethods.Single();
             Assert.Equal(classId, method.OwningClassId);

@@ -22,51 +22,51 @@ public class HeaderEntityExtensionsTests : IDisposable
 
     public void Dispose() => context.Dispose();
 
-    static QualifiedType Qt(string kind) => new QualifiedType { Qualifiers = "const", Type = new VisualStudioProvider.PRILELIX.Headers.Type { Kind = kind } };
+    static QualifiedType Type(string kind) => new QualifiedType { Qualifiers = "const", Type = new VisualStudioProvider.PRILELIX.Headers.Type { Kind = kind } };
 
-    static T D<T>(T d, long location) where T : Declaration
+    static T Declare<T>(T declaration, long location) where T : Declaration
     {
-        d.Name = d.Kind = d.USR = typeof(T).Name + location;
-        d.LocationIdentifier = location;
-        return d;
+        declaration.Name = declaration.Kind = declaration.USR = typeof(T).Name + location;
+        declaration.LocationIdentifier = location;
+        return declaration;
     }
 
-    static Function F<T>(T f, long location) where T : Function
+    static Function Function<T>(T function, long location) where T : Function
     {
-        D(f, location);
-        f.FunctionName = f.Access = f.CallingConvention = f.OperatorKind = f.Mangled = f.Signature = f.DebugText = f.Name;
-        f.ReturnType = Qt("ret" + location);
-        return f;
+        Declare(function, location);
+        function.FunctionName = function.Access = function.CallingConvention = function.OperatorKind = function.Mangled = function.Signature = function.DebugText = function.Name;
+        function.ReturnType = Type("ret" + location);
+        return function;
     }
 
-    static Parameter P(long location) => new Parameter { DebugText = "p", Access = "public", DefaultArgument = "", QualifiedType = Qt("p" + location), LocationIdentifier = location };
+    static Parameter Parameter(long location) => new Parameter { DebugText = "p", Access = "public", DefaultArgument = "", QualifiedType = Type("p" + location), LocationIdentifier = location };
 
     static DeclarationContext Scope()
     {
-        var method = (Method)F(new Method(), 13);
-        method.Parameters.Add(P(14));
-        var @class = D(new Class { ClassName = "Widget", Access = "public", DebugText = "Widget" }, 10);
+        var method = (Method)Function(new Method(), 13);
+        method.Parameters.Add(Parameter(14));
+        var @class = Declare(new Class { ClassName = "Widget", Access = "public", DebugText = "Widget" }, 10);
         @class.BaseClassSpecifiers.Add(new BaseClassSpecifier { Access = "public", Type = new TagType { Kind = "Record" } });
-        @class.Fields.AddRange(new[] { D(new Field { FieldIndex = 0, QualifiedType = Qt("int") }, 11), D(new Field { FieldIndex = 1, QualifiedType = Qt("long") }, 12) });
+        @class.Fields.AddRange(new[] { Declare(new Field { FieldIndex = 0, QualifiedType = Type("int") }, 11), Declare(new Field { FieldIndex = 1, QualifiedType = Type("long") }, 12) });
         @class.Methods.Add(method);
-        @class.Specifiers.Add(D(new AccessSpecifierDecl(), 15));
-        var function = F(new Function(), 20);
-        function.Parameters.AddRange(new[] { P(21), P(22) });
+        @class.Specifiers.Add(Declare(new AccessSpecifierDecl(), 15));
+        var function = Function(new Function(), 20);
+        function.Parameters.AddRange(new[] { Parameter(21), Parameter(22) });
         function.Comment = new FullComment { Kind = "Full", Blocks = { new ParagraphComment { Kind = "Paragraph" } } };
-        var scope = D(new DeclarationContext { Access = "", DebugText = "" }, 1);
-        scope.Namespaces.Add(D(new Namespace { Access = "", DebugText = "" }, 2));
+        var scope = Declare(new DeclarationContext { Access = "", DebugText = "" }, 1);
+        scope.Namespaces.Add(Declare(new Namespace { Access = "", DebugText = "" }, 2));
         scope.Classes.Add(@class);
         scope.Functions.Add(function);
-        scope.Enums.Add(D(new Enumeration { Access = "", DebugText = "" }, 30));
-        scope.TypeDefs.Add(D(new TypeDef { QualifiedType = Qt("size_t") }, 31));
-        scope.TypeAliases.Add(D(new TypeAlias { QualifiedType = Qt("alias") }, 32));
-        scope.Variables.Add(D(new Variable { Mangled = "count", QualifiedType = Qt("var") }, 33));
+        scope.Enums.Add(Declare(new Enumeration { Access = "", DebugText = "" }, 30));
+        scope.TypeDefs.Add(Declare(new TypeDef { QualifiedType = Type("size_t") }, 31));
+        scope.TypeAliases.Add(Declare(new TypeAlias { QualifiedType = Type("alias") }, 32));
+        scope.Variables.Add(Declare(new Variable { Mangled = "count", QualifiedType = Type("var") }, 33));
         return scope;
     }
 
     static Header Header()
     {
-        var header = D(new Header { FileName = "widget.h", Access = "", DebugText = "" }, 0);
+        var header = Declare(new Header { FileName = "widget.h", Access = "", DebugText = "" }, 0);
         header.Macros.AddRange(new[] { new MacroDefinition { Name = "A", Expression = "1", Kind = "", MacroLocation = "" }, new MacroDefinition { Name = "B", Expression = "2", Kind = "", MacroLocation = "" } });
         return header;
     }
@@ -153,7 +153,7 @@ public class HeaderEntityExtensionsTests : IDisposable
     [Fact]
     public void InheritingSaveStoresASubclassAsItsRuntimeType()
     {
-        Function method = F(new Method(), 5);
+        Function method = Function(new Method(), 5);
 
         var id = method.SaveOrGetId("Method", file, false, true);
         Assert.Equal(context.tblSDKHeaderMethods.Single().MethodId, id);
@@ -167,11 +167,11 @@ public class HeaderEntityExtensionsTests : IDisposable
     {
         tblSDKHeaderClass Owner(long location)
         {
-            var classId = D(new Class { ClassName = "C" }, location).SaveOrGetId(null, file);
+            var classId = Declare(new Class { ClassName = "C" }, location).SaveOrGetId(null, file);
             return context.tblSDKHeaderClasses.Single(c => c.ClassId == classId);
         }
         var owner = Owner(1);
-        var field = D(new Field { QualifiedType = Qt("int") }, 2);
+        var field = Declare(new Field { QualifiedType = Type("int") }, 2);
 
         var id = field.SaveOrGetId("Class.Fields[0]", file, owner, false, false);
 
@@ -185,6 +185,6 @@ public class HeaderEntityExtensionsTests : IDisposable
     {
         Assert.Null(((Function)null).SaveOrGetId(null, file, false, true));
         Assert.Null(((Function)null).Save(file));
-        Assert.Throws<ConstraintException>(() => D(new Variable { Mangled = null }, 1).SaveOrGetId(null, file));
+        Assert.Throws<ConstraintException>(() => Declare(new Variable { Mangled = null }, 1).SaveOrGetId(null, file));
     }
 }
