@@ -65,7 +65,7 @@ namespace Tortevex.Entities
 		public DbSet<Role> Roles { get; set; }
 		public DbSet<UserToRole> UserToRoles { get; set; }
 		[UINavigation("/Home/Projects", "projects")]
-		[SortBy("Name", SortDirection.Descending)]
+		[SortBy("ProjectName", SortDirection.Descending)]
 		public DbSet<Project> Projects { get; set; }
 	}
 

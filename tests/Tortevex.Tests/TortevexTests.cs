@@ -85,6 +85,18 @@ public class TortevexEntitiesTests
             Assert.Equal("Courses", db.Projects.Find(project.ProjectId).ProjectName);
     }
 
+    // a list is sorted by the property that its set's SortBy names, so the set's entity must have it
+    [Fact]
+    public void EachSetsSortBy_NamesAPropertyOfItsEntity()
+    {
+        foreach (var set in typeof(TortevexEntitiesMetaData).GetProperties())
+        {
+            var sortBy = set.GetCustomAttribute<SortByAttribute>();
+            if (sortBy != null)
+                Assert.True(set.PropertyType.GetGenericArguments()[0].GetProperty(sortBy.PropertyName) != null, set.Name + " sorted by " + sortBy.PropertyName);
+        }
+    }
+
     [Fact]
     public void CourseSavedUnderAPublisher_IsFoundThroughPublisherCourses()
     {
